@@ -1,0 +1,10 @@
+namespace NativeDialogModes
+{
+	/// <summary>
+	/// WEBVIEW_DIALOG_MODE is 0 and is the default value. FAST_APP_SWITCH_SHARE_DIALOG is 1.
+	/// </summary>
+	public enum eModes {
+		WEBVIEW_DIALOG_MODE, 
+		FAST_APP_SWITCH_SHARE_DIALOG
+	}
+}
