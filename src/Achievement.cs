@@ -107,15 +107,15 @@ public class Achievement
 		Data.AddGroup("Achievements");
 		foreach(Achievement achievement in mList)
 		{
-			Data.AddData("Achievement", achievement.mData.mCode, achievement.mCount);
+			Data.AddData("Achievement", achievement.mData.mCode, achievement.mCount, achievement.mShowDone);
 		}
 		Data.Save("Achievements.dat");
 	}
 	
 	public static void Load()
 	{
-		// The list is built from AchievementData.mList, so AchievementData.Init must run first,
-		// and a second call adds duplicate entries.
+		// The list is built afresh from AchievementData.mList, so AchievementData.Init must run first.
+		mList = new List<Achievement>();
 		foreach(AchievementData achievement in AchievementData.mList)
 		{
 			mList.Add(new Achievement(achievement));

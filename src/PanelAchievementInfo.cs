@@ -44,7 +44,7 @@ public class PanelAchievementInfo : Panel {
     }
 
     /// <summary>
-    /// Three layouts: FastUpgrade shows the highscore count only, a done achievement shows its
+    /// Three layouts: Highscore shows the highscore count only, a done achievement shows its
     /// medal and count, and an unfinished one shows progress, percent and the diamond reward.
     /// </summary>
     public void Set(AchievementItem item)
@@ -55,7 +55,7 @@ public class PanelAchievementInfo : Panel {
         // For example, a pivot of (64, 32) on a 128×64 sprite gives (0.5, 0.5).
         mIcon.rectTransform.pivot = new Vector2(mIcon.sprite.pivot.x / mIcon.sprite.rect.width, mIcon.sprite.pivot.y / mIcon.sprite.rect.height);
 
-        if (item.mAchievement.mData.mType == AchievementState.FastUpgrade)
+        if (item.mAchievement.mData.mType == AchievementState.Highscore)
         {
             mCount.text = Helper.ToNumber(Achievement.mHighscoreCount);
             mDiamonds.gameObject.SetActive(false);

@@ -28,7 +28,7 @@ public class PanelOfficeAchievements : Panel
     {
         base.Start();
 
-        mInfo.text = Localization.Get(Helper.IsDesktop() ? TranslateState.PanelOfficeAchievementsInfoPC : TranslateState.PanelOfficeAchievementsInfoMobile);
+        mInfo.text = Localization.Get(Helper.IsDesktop() ? TranslateState.BuildingOfficeAchievementsInfoDesktop : TranslateState.BuildingOfficeAchievementsInfo);
         mTitle.text = Localization.Get(TranslateState.BuildingOfficeAchievements);
     }
 

@@ -67,7 +67,7 @@ public class PanelOptions : Panel
         mMusicTitle.text = Localization.Get(TranslateState.Music);
         mSoundsTitle.text = Localization.Get(TranslateState.Sounds);
         mTitle.text = Localization.Get(TranslateState.Options);
-        mRankTitle.text = Localization.Get(Application.platform == RuntimePlatform.Android ? TranslateState.RankAndroid : TranslateState.RankIos);
+        mRankTitle.text = Localization.Get(Application.platform == RuntimePlatform.Android ? TranslateState.GooglePlay : TranslateState.GameCenter);
         mRemoveAdTitle.text = Localization.Get(TranslateState.DisableAdvertise);
         mRefreshBuyTitle.text = Localization.Get(TranslateState.RestorePurchase);
 
@@ -123,7 +123,7 @@ public class PanelOptions : Panel
         HideSilent();
         // The question asked depends on the current connection: disconnect if connected, connect
         // otherwise.
-        Interface.mPanelQuestion.Set(FacebookNative.IsConnected() ? TranslateState.QuestionFacebookDisconnect : TranslateState.QuestionFacebookConnect, onFacebookYes, onCancel);
+        Interface.mPanelQuestion.Set(FacebookNative.IsConnected() ? TranslateState.QuestionFacebookDisable : TranslateState.QuestionFacebookEnable, onFacebookYes, onCancel);
         Interface.mPanelQuestion.Show();
         Interface.SetBlackScreen(true, true);
     }
@@ -131,8 +131,8 @@ public class PanelOptions : Panel
     public void onRankClick()
     {
         // Android and other platforms use different wording for the leaderboard questions.
-        TranslateState connect = Application.platform == RuntimePlatform.Android ? TranslateState.QuestionRankAndroidConnect : TranslateState.QuestionRankIosConnect;
-        TranslateState disconnect = Application.platform == RuntimePlatform.Android ? TranslateState.QuestionRankAndroidDisconnect : TranslateState.QuestionRankIosDisconnect;
+        TranslateState connect = Application.platform == RuntimePlatform.Android ? TranslateState.QuestionGooglePlayEnable : TranslateState.QuestionGameCenterEnable;
+        TranslateState disconnect = Application.platform == RuntimePlatform.Android ? TranslateState.QuestionGooglePlayDisable : TranslateState.QuestionGameCenterDisable;
 
         Audio.PlayOneTime(SoundType.TouchSound);
         HideSilent();
@@ -235,7 +235,7 @@ public class PanelOptions : Panel
         }
 
         // Any state other than Connected, Connecting included, shows the disconnected label.
-        mFacebookStatus.text = Localization.Get(state == FacebookConnectionState.Connected ? TranslateState.BarConnected : TranslateState.BarDisconnected);
+        mFacebookStatus.text = Localization.Get(state == FacebookConnectionState.Connected ? TranslateState.Disconnect : TranslateState.Connect);
     }
 
     public void SetRankButtonState(RankConnectionState state)
@@ -257,7 +257,7 @@ public class PanelOptions : Panel
                 break;
         }
 
-        mRankStatus.text = Localization.Get(state == RankConnectionState.Connected ? TranslateState.BarConnected : TranslateState.BarDisconnected);
+        mRankStatus.text = Localization.Get(state == RankConnectionState.Connected ? TranslateState.Disconnect : TranslateState.Connect);
     }
 
     public void onChangeMusic()

@@ -39,7 +39,7 @@ public class PanelRank : Panel {
 
 	public void RankEnable() {
 		// Every platform other than Android gets the Game Center text.
-		Interface.mPanelQuestion.Set(Application.platform == RuntimePlatform.Android ? TranslateState.QuestionGooglePlayActive : TranslateState.QuestionGameCenterActive, onYes, onCancel);
+		Interface.mPanelQuestion.Set(Application.platform == RuntimePlatform.Android ? TranslateState.QuestionGooglePlayEnable : TranslateState.QuestionGameCenterEnable, onYes, onCancel);
 		Interface.mPanelQuestion.Show();
 		Interface.SetBlackScreen(true, false);
 	}

@@ -1,0 +1,63 @@
+#region
+
+using System.Collections.Generic;
+
+#endregion
+
+/// <summary>
+/// A building standing in the world, made from the offer it was bought from. It starts at level 1;
+/// each upgrade raises the level by one up to 10 and may bring the next service.
+/// </summary>
+public class Building
+{
+    /// <summary>
+    /// True while any office badge is up: the office in the world then shows its info sign.
+    /// </summary>
+    public static bool mOfficeInfo = false;
+
+    public BuyData mData;
+    public int mLevel = 1;
+    public List<BuildingService> mServices = new List<BuildingService>();
+    public bool mCanUpgrade;
+
+    public Building(BuyData data)
+    {
+        mData = data;
+        mCanUpgrade = mData.mUpgradeCash != null;
+
+        foreach (BuildingServiceData service in mData.mServices)
+            mServices.Add(new BuildingService(service));
+    }
+
+    /// <summary>
+    /// A service that the new level brings counts as a bought service.
+    /// </summary>
+    public void Upgrade()
+    {
+        bool service = GetServiceUpdate() != null;
+        mLevel++;
+
+        if (service)
+            Achievement.Set(AchievementState.BuildingServices, 1);
+    }
+
+    /// <summary>
+    /// The service that the next level brings, or null when it brings none.
+    /// </summary>
+    public BuildingService GetServiceUpdate()
+    {
+        foreach (BuildingService service in mServices)
+        {
+            if (service.mData.mLevel == mLevel + 1)
+                return service;
+        }
+
+        return null;
+    }
+
+    public static void SetInfo()
+    {
+        mOfficeInfo = PanelOffice.mOrdersCount > 0 || PanelOffice.mSalesCount > 0 || PanelOffice.mLicencesCount > 0 || PanelOffice.mBuildingsCount > 0
+            || PanelOffice.mAdvertisingCount > 0 || PanelOffice.mTaskCount > 0 || PanelOffice.mTrendNew;
+    }
+}

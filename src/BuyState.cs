@@ -1,0 +1,11 @@
+public enum BuyState {
+    Ground,
+    Fence,
+    Workshop,
+    Wash,
+    Paint,
+    Tunning,
+    Parking,
+    Area,
+    Billboard,
+}

@@ -1,0 +1,5 @@
+public enum FacebookConnectionState {
+    Disconnected,
+    Connecting,
+    Connected,
+}

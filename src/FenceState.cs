@@ -1,0 +1,4 @@
+public enum FenceState {
+    Fence2,
+    Fence1,
+}

@@ -1,0 +1,4 @@
+public enum GroundState {
+    Asphalt,
+    Grass,
+}

@@ -1,0 +1,4 @@
+public enum OrderType {
+    Client,
+    Sale,
+}

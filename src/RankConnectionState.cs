@@ -1,0 +1,5 @@
+public enum RankConnectionState {
+    Disconnected,
+    Connecting,
+    Connected,
+}

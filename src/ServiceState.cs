@@ -1,0 +1,17 @@
+public enum ServiceState {
+    None,
+    WorkshopWheel,
+    WorkshopChassis,
+    WorkshopEngine,
+    WorkshopElectricity,
+    WashCar,
+    WashHoover,
+    WashWax,
+    PaintColor,
+    PaintDetail,
+    PaintGraffiti,
+    TunningEngine,
+    TunningSuspension,
+    TunningRim,
+    TunningSpoiler,
+}

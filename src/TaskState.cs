@@ -1,0 +1,6 @@
+public enum TaskState {
+    CarOrder,
+    CarSale,
+    CarSaleTrend,
+    BuyLicence,
+}
