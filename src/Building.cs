@@ -29,16 +29,9 @@ public class Building
             mServices.Add(new BuildingService(service));
     }
 
-    /// <summary>
-    /// A service that the new level brings counts as a bought service.
-    /// </summary>
     public void Upgrade()
     {
-        bool service = GetServiceUpdate() != null;
         mLevel++;
-
-        if (service)
-            Achievement.Set(AchievementState.BuildingServices, 1);
     }
 
     /// <summary>

@@ -13,10 +13,13 @@ public class Car : MonoBehaviour
     public CarOrder mOrder;
 
     /// <summary>
-    /// The car leaves the world: its object is destroyed.
+    /// The car leaves the world: it is taken off the street (the HUD queue follows) and its object
+    /// is destroyed.
     /// </summary>
     public void Destroy()
     {
+        Street.mCarsNew.Remove(this);
+        Interface.SetQueue();
         Destroy(gameObject);
     }
 }

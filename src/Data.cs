@@ -36,7 +36,16 @@ public class Data
 
     static string GetPath()
     {
-        return Path.Combine(Application.persistentDataPath, mPlayer);
+        return Path.Combine(Application.persistentDataPath, Folder(mPlayer));
+    }
+
+    /// <summary>
+    /// The player's folder name: the name escaped ("/" as %2F, "." as %2E ...), so that every name,
+    /// "." and ".." too, is one folder inside the top folder.
+    /// </summary>
+    static string Folder(string player)
+    {
+        return System.Uri.EscapeDataString(player).Replace(".", "%2E");
     }
 
     /// <summary>
@@ -48,7 +57,7 @@ public class Data
         if (string.IsNullOrEmpty(player))
             return;
 
-        string path = Path.Combine(Application.persistentDataPath, player);
+        string path = Path.Combine(Application.persistentDataPath, Folder(player));
         if (Directory.Exists(path))
             Directory.Delete(path, true);
 

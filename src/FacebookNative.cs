@@ -4,6 +4,17 @@
 /// </summary>
 public class FacebookNative
 {
+    /// <summary>
+    /// A player who connected in an earlier game is signed in again.
+    /// </summary>
+    public static void Init()
+    {
+        if (Player.mFacebook)
+            Connect();
+        else
+            SetButtonState(FacebookConnectionState.Disconnected);
+    }
+
     public static bool IsConnected()
     {
         return Player.mFacebook && FacebookService.mLoggedIn;

@@ -64,10 +64,15 @@ public class Game : MonoBehaviour
         Interface.mPanelOfficeLicences.Set();
         Interface.mPanelOfficeTasks.Set();
         Interface.mPanelOfficeAdvertising.Set();
+        // What was saved done and not yet announced is shown again.
+        Interface.CheckShowDone();
 
         Interface.Init();
         // The ad stand-in always has an ad ready.
         Interface.SetAdvertising(true);
+        // The platform's achievement ids and the connect buttons; a saved connection is renewed.
+        UnityNative.Init();
+        FacebookNative.Init();
 
         if (newGame)
         {

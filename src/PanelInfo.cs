@@ -99,6 +99,7 @@ public class PanelInfo : Panel
         Interface.mPanelInfo.mHorizontalWindow.gameObject.SetActive(false);
         Interface.mPanelInfo.mInfo.text = Localization.Get(text);
         Interface.mPanelInfo.mEventInfo.text = Localization.Get(continueText);
+        Interface.mPanelInfo.mEventInfo.gameObject.SetActive(true);
         Interface.mPanelInfo.Show();
     }
 

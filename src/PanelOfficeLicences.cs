@@ -74,9 +74,14 @@ public class PanelOfficeLicences : Panel
         base.Show();
     }
 
+    /// <summary>
+    /// The badge is counted again, as a purchase made here leaves it behind (the cash is paid
+    /// before the licence is marked bought).
+    /// </summary>
     public override void Hide()
     {
         base.Hide();
+        SetBuyCount();
         Interface.mPanelOffice.ShowSilent();
     }
 }

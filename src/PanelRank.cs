@@ -13,7 +13,7 @@ public class PanelRank : Panel {
 	public override void Start () {
 		base.Start ();
 
-		mTitle.text = Localization.Get(TranslateState.GooglePlay);
+		mTitle.text = Localization.Get(Application.platform == RuntimePlatform.Android ? TranslateState.GooglePlay : TranslateState.GameCenter);
 	}
 	
 	public override void Show () {

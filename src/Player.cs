@@ -233,8 +233,8 @@ public class Player
 
     /// <summary>
     /// Adds points; reaching mPointsLevelUp raises the level with the rest carried over (the
-    /// next level needs level × 500), and the offers and the licence badge follow the new level
-    /// (the licence rows refresh when their panel opens).
+    /// next level needs level × 500), and the offers, the licence rows and both badges follow the
+    /// new level.
     /// </summary>
     public static void SetPoints(int points)
     {
@@ -253,6 +253,8 @@ public class Player
         if (mLevel != level)
         {
             Interface.mPanelOfficeBuy.SetBuyInfo();
+            foreach (LicenceItem item in Interface.mPanelOfficeLicences.mItems)
+                item.SetBuyInfo();
             Interface.mPanelOfficeBuy.SetBuyCount();
             Interface.mPanelOfficeLicences.SetBuyCount();
         }

@@ -35,9 +35,7 @@ public class Task
             Achievement.Set(AchievementState.Tasks, 1);
         }
         mCount += count;
-        // The row may have been destroyed by a rebuild of the task list.
-        if (mItem)
-            mItem.SetData();
+        mItem.SetData();
         Save();
     }
 

@@ -42,11 +42,11 @@ public class Tutorial
         PanelInfo.ShowTutorial(mLines[mLine], Helper.IsDesktop() ? TranslateState.TutorialContinueTapDesktop : TranslateState.TutorialContinueTap);
     }
 
+    /// <summary>
+    /// Its callers send it only while the tutorial runs.
+    /// </summary>
     public static void SetNext(string type)
     {
-        if (!mActive)
-            return;
-
         mLine++;
         if (mLine < mLines.Count)
             Show();

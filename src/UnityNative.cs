@@ -12,6 +12,21 @@ public class UnityNative
 {
     const string LeaderboardId = "Highscore";
 
+    /// <summary>
+    /// The platform knows each achievement by its code (AchievementData.Init must have run). A
+    /// player who connected in an earlier game is signed in again.
+    /// </summary>
+    public static void Init()
+    {
+        foreach (AchievementData achievement in AchievementData.mList)
+            AchievementData.SetId(achievement.mType, achievement.mCode);
+
+        if (Player.mRank)
+            RankConnect();
+        else
+            SetRankButtonState(RankConnectionState.Disconnected);
+    }
+
     public static bool IsRankConnected()
     {
         return Player.mRank && Social.localUser.authenticated;

@@ -23,6 +23,7 @@ namespace UnityEngine
         English = 10,
         French = 14,
         German = 15,
+        Japanese = 22,
         Polish = 30,
         Russian = 32,
         Spanish = 34,

@@ -1,6 +1,6 @@
 // Stand-in for UnityEngine.Social, the platform's leaderboard and achievement service
 // (Google Play Games / Game Center). The local user always signs in; reported progress and
-// scores are recorded; the two overlays print a line.
+// scores are recorded and printed; the two overlays print a line.
 
 using System;
 using System.Collections.Generic;
@@ -40,6 +40,7 @@ namespace UnityEngine
 
         public static void ReportProgress(string achievementID, double progress, Action<bool> callback)
         {
+            Console.WriteLine("Social.ReportProgress " + achievementID + " " + progress);
             reportedProgress[achievementID] = progress;
             if (callback != null)
                 callback(true);
@@ -47,6 +48,7 @@ namespace UnityEngine
 
         public static void ReportScore(long score, string board, Action<bool> callback)
         {
+            Console.WriteLine("Social.ReportScore " + board + " " + score);
             reportedScores.Add(new KeyValuePair<string, long>(board, score));
             if (callback != null)
                 callback(true);

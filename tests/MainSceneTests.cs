@@ -1,0 +1,237 @@
+#region
+
+using System.IO;
+using System.Linq;
+using UnityEngine;
+using UnityEngine.UI;
+using Xunit;
+
+#endregion
+
+public class MainSceneTests
+{
+    /// <summary>
+    /// A data folder whose top-level Main.dat (no player profiles) holds the given Player lines.
+    /// </summary>
+    static string SavedGame(string player = "")
+    {
+        string data = Directory.CreateTempSubdirectory("data").FullName;
+        File.WriteAllText(Path.Combine(data, "Main.dat"), "[Player]\n" + player);
+        return data;
+    }
+
+    static string Run(params string[] lines)
+    {
+        string output = string.Empty;
+        foreach (string line in lines)
+            output += Harness.Run(line);
+        return output;
+    }
+
+    static bool Active(string path)
+    {
+        return GameObject.Find(path).activeInHierarchy;
+    }
+
+    [Fact]
+    public void StartPlaysThePlayerChosenInTheMenuOrANewGameWithTheTutorial()
+    {
+        string data = Directory.CreateTempSubdirectory("data").FullName;
+        File.WriteAllText(Path.Combine(data, "Players.dat"), "[Players]\nPlayer\tAnna\nPlayer\tBob\nSelected\tBob\n");
+        Directory.CreateDirectory(Path.Combine(data, "Anna"));
+        File.WriteAllText(Path.Combine(data, "Anna", "Main.dat"), "[Player]\nCash\t2500\nDiamonds\t7\nLevel\t3\t120\t1500\n");
+        Harness.Load("MainMenu", RuntimePlatform.Android, data: data);
+
+        // Anna is the first row of the players list.
+        string output = Run("call /MainMenu MainMenu.OnPlayers",
+            "call /Canvas/PanelPlayers/Players/Items/Viewport/Panel/PlayerItem PlayerItem.OnClick",
+            "call /Canvas/PanelPlayers PanelPlayers.Hide", "call /MainMenu MainMenu.OnPlay", "wait 2");
+        string show = Harness.Show();
+
+        Assert.Contains("/UI/CanvasInterface/Cash/Count: 2,500\n", show);
+        Assert.Contains("/UI/CanvasInterface/Diamonds/Count: 7\n", show);
+        Assert.Contains("/UI/CanvasInterface/Level/Index: 3\n", show);
+        Assert.Contains("/UI/CanvasInterface/Level/Points: 120/1,500\n", show);
+        Assert.DoesNotContain("PanelInfo", show);
+
+        // Bob has no Main.dat: the new-game values and the tutorial; no diamonds on desktop.
+        File.WriteAllText(Path.Combine(data, "Players.dat"), "[Players]\nPlayer\tAnna\nPlayer\tBob\nSelected\tBob\n");
+        Harness.Load("Main", data: data);
+        output += Run("wait 1");
+        show = Harness.Show();
+
+        Assert.Contains("/UI/CanvasInterface/Cash/Count: 10,000\n", show);
+        Assert.Contains("/UI/CanvasInterface/Level/Index: 1\n", show);
+        Assert.Contains("/UI/CanvasInterface/Level/Points: 0/500\n", show);
+        Assert.DoesNotContain("Diamonds/Count", show);
+        Assert.Contains("/UI/CanvasInterface/PanelInfo/Window/Info: " + Localization.Get(TranslateState.TutorialWelcome) + "\n", show);
+        Assert.DoesNotContain("error:", output);
+    }
+
+    [Fact]
+    public void AGameLeftDuringTheTutorialSavesNothingAndStartsWithTheIntroAgain()
+    {
+        Harness.Load("Main");
+        string output = Run("wait 1");
+        Player.SetCash(500);
+        output += Run("call /UI/CanvasInterface/PanelOptionsBar PanelOptionsBar.OnClick",
+            "call /UI/CanvasInterface/PanelMenu PanelMenu.OnMainMenu",
+            "call /UI/CanvasInterface/PanelQuestionMenu PanelQuestionMenu.onClickYes", "wait 0.1",
+            "call /MainMenu MainMenu.OnPlay", "wait 0.1");
+
+        Assert.Equal(new[] { "Players.dat" }, Directory.GetFiles(Application.persistentDataPath, "*", SearchOption.AllDirectories)
+            .Select(Path.GetFileName));
+        Assert.Contains("/Canvas/IntroText: ", Harness.Show());
+        Assert.DoesNotContain("error:", output);
+    }
+
+    [Fact]
+    public void MoneyAndPointsChangeTheHudRaiseLevelsUnlockRowsAndAreSaved()
+    {
+        string data = SavedGame();
+        Harness.Load("Main", RuntimePlatform.Android, data: data);
+        string output = Run("call /UI/CanvasInterface/PanelOffice PanelOffice.Show", "wait 0.2",
+            "call /UI/CanvasInterface/PanelOffice PanelOffice.ShowLicences");
+
+        Player.SetCash(-4000);
+        Player.SetCash(500);
+        Player.SetDiamonds(2);
+        // Levels 1, 2 and 3 need 500, 1000 and 1500 points: 3100 reach level 4 with 100 over.
+        Player.SetPoints(3100);
+        string show = Harness.Show();
+
+        Assert.Contains("/UI/CanvasInterface/Cash/Count: 6,500\n", show);
+        Assert.Contains("/UI/CanvasInterface/Diamonds/Count: 7\n", show);
+        Assert.Contains("/UI/CanvasInterface/Level/Index: 4\n", show);
+        Assert.Contains("/UI/CanvasInterface/Level/Points: 100/2,000\n", show);
+        // Level 4 unlocks the third licence (shown now) and the ground offer (level 3).
+        Assert.True(Interface.mPanelOfficeLicences.mItems[2].mButton.interactable);
+        Assert.True(Interface.mPanelOfficeBuy.mItems[0].mButton.interactable);
+        Assert.Equal(500, Achievement.mList.Find(a => a.mData.mType == AchievementState.Cash).mCount);
+        Assert.Equal(3100, Achievement.mList.Find(a => a.mData.mType == AchievementState.Points).mCount);
+
+        Game.Save();
+        Harness.Load("Main", RuntimePlatform.Android, data: data);
+        show = Harness.Show();
+
+        Assert.Contains("/UI/CanvasInterface/Cash/Count: 6,500\n", show);
+        Assert.Contains("/UI/CanvasInterface/Diamonds/Count: 7\n", show);
+        Assert.Contains("/UI/CanvasInterface/Level/Points: 100/2,000\n", show);
+        Assert.DoesNotContain("error:", output);
+    }
+
+    [Fact]
+    public void OptionsButtonOpensTheMenuOnDesktopAndTheBarOnAndroid()
+    {
+        string data = SavedGame();
+        Harness.Load("Main", data: data);
+        string output = Run("call /UI/CanvasInterface/PanelOptionsBar PanelOptionsBar.OnClick",
+            "call /UI/CanvasInterface/PanelMenu PanelMenu.OnOptions",
+            "set /UI/CanvasInterface/PanelOptionsMenu/Music/Slider Slider.value 0.25",
+            "call /UI/CanvasInterface/PanelOptionsMenu PanelOptionsMenu.onChangeMusic",
+            "set /UI/CanvasInterface/PanelOptionsMenu/Fullscreen/Toggle Toggle.isOn true",
+            "call /UI/CanvasInterface/PanelOptionsMenu PanelOptionsMenu.onFullscreen");
+
+        Assert.Contains("Screen.SetResolution 1920 1080 True", output);
+        Assert.False(Active("/UI/CanvasInterface/PanelMenu"));
+        Run("call /UI/CanvasInterface/PanelOptionsMenu PanelOptionsMenu.Hide");
+        Assert.True(Active("/UI/CanvasInterface/PanelMenu"));
+        Run("call /UI/CanvasInterface/PanelMenu PanelMenu.OnMainMenu");
+        Assert.Contains("PanelQuestionMenu/Question: " + Localization.Get(TranslateState.QuestionQuit), Harness.Show());
+        Run("call /UI/CanvasInterface/PanelQuestionMenu PanelQuestionMenu.onClickNo");
+        Assert.True(Active("/UI/CanvasInterface/PanelMenu"));
+
+        Player.mCash = 1234;
+        output += Run("call /UI/CanvasInterface/PanelMenu PanelMenu.OnMainMenu",
+            "call /UI/CanvasInterface/PanelQuestionMenu PanelQuestionMenu.onClickYes", "wait 0.1");
+
+        Assert.Contains("/Canvas/Window/Play/Text: Play\n", Harness.Show());
+        Assert.Contains("Cash\t1234\n", File.ReadAllText(Path.Combine(data, "Main.dat")));
+        Assert.Contains("Music\t0.25\n", File.ReadAllText(Path.Combine(data, "Players.dat")));
+        Assert.Contains("Fullscreen\tTrue\n", File.ReadAllText(Path.Combine(data, "Players.dat")));
+
+        // Android: the same button slides the bar open (State 1) and closed (State 2).
+        Harness.Load("Main", RuntimePlatform.Android, data: data);
+        Animator bar = GameObject.Find("/UI/CanvasInterface/PanelOptionsBar").GetComponent<Animator>();
+        output += Run("call /UI/CanvasInterface/PanelOptionsBar PanelOptionsBar.OnClick");
+        Assert.Equal(1, bar.GetInteger("State"));
+        Assert.True(Active("/UI/CanvasInterface/PanelOptionsBar/Panel"));
+        output += Run("call /UI/CanvasInterface/PanelOptionsBar PanelOptionsBar.OnClick");
+        Assert.Equal(2, bar.GetInteger("State"));
+        output += Run("call /UI/CanvasInterface/PanelOptionsBar PanelOptionsBar.EndAnimation");
+        Assert.False(Active("/UI/CanvasInterface/PanelOptionsBar/Panel"));
+        Assert.False(Active("/UI/CanvasInterface/PanelMenu"));
+        Assert.DoesNotContain("error:", output);
+    }
+
+    [Fact]
+    public void OfficeHubOpensEachSubPanelAndKeepsItsBadges()
+    {
+        string data = SavedGame("Cash\t2000\n");
+        Harness.Load("Main", data: data);
+        string output = Run("call /UI/CanvasInterface/PanelOffice PanelOffice.Show", "wait 0.2");
+        string show = Harness.Show();
+
+        // 2000 cash at level 1 affords four offers (workshop, wash, parking, billboard), no licence.
+        Assert.Contains("/UI/CanvasInterface/PanelOffice/Buildings/Info/Count: 4\n", show);
+        Assert.DoesNotContain("/UI/CanvasInterface/PanelOffice/Licences/Info", show);
+        foreach (string name in new[] { "Offers:Orders", "Sales:Sales", "Licences:Licences", "Buildings:Buy",
+                     "Achievements:Achievements", "Advertising:Advertising", "Tasks:Tasks", "Trends:Trends" })
+        {
+            string panel = "PanelOffice" + name.Split(':')[1];
+            output += Run("call /UI/CanvasInterface/PanelOffice PanelOffice.Show" + name.Split(':')[0]);
+            Assert.True(Active("/UI/CanvasInterface/" + panel), panel);
+            Assert.False(Active("/UI/CanvasInterface/PanelOffice"), panel);
+            output += Run("call /UI/CanvasInterface/" + panel + " " + panel + ".Hide");
+            Assert.True(Active("/UI/CanvasInterface/PanelOffice"), panel);
+        }
+        output += Run("call /UI/CanvasInterface/PanelOffice PanelOffice.Hide");
+        Assert.False(Active("/UI/CanvasInterface/PanelOffice"));
+        Assert.False(Interface.mBlackScreen.GetComponent<Animator>().GetBool("Fade"));
+
+        Interface.mPanelOffice.SetOrdersNew(2);
+        Interface.mPanelOffice.SetTrendsNew(true);
+        Game.Save();
+        Harness.Load("Main", data: data);
+        output += Run("call /UI/CanvasInterface/PanelOffice PanelOffice.Show", "wait 0.2");
+
+        Assert.Contains("/UI/CanvasInterface/PanelOffice/Orders/Info/Count: 2\n", Harness.Show());
+        Assert.True(Active("/UI/CanvasInterface/PanelOffice/Trends/Info"));
+        Assert.DoesNotContain("error:", output);
+    }
+
+    [Fact]
+    public void DiamondsButtonOpensAndClosesTheDiamondsPanel()
+    {
+        Harness.Load("Main", RuntimePlatform.Android, data: SavedGame());
+        string output = Run("call /UI/CanvasInterface Interface.OnBuyDiamonds");
+
+        Assert.Contains("/UI/CanvasInterface/PanelDiamonds/Title: Diamonds\n", Harness.Show());
+        output += Run("call /UI/CanvasInterface/PanelDiamonds PanelDiamonds.Hide");
+        Assert.False(Active("/UI/CanvasInterface/PanelDiamonds"));
+        Assert.DoesNotContain("error:", output);
+    }
+
+    [Fact]
+    public void WatchAdButtonAsksAndAYesGivesADiamond()
+    {
+        string data = SavedGame();
+        Harness.Load("Main", RuntimePlatform.Android, data: data);
+        Button button = Interface.mButtonAdvertising;
+        string output = Run("call /UI/CanvasInterface Interface.onAdvertisingClick");
+
+        Assert.Contains("/UI/CanvasInterface/PanelQuestion/Question: " + Localization.Get(TranslateState.AdvertisingMore), Harness.Show());
+        output += Run("call /UI/CanvasInterface/PanelQuestion PanelQuestion.onClickNo");
+        Assert.False(Active("/UI/CanvasInterface/PanelQuestion"));
+        Assert.DoesNotContain("AdService", output);
+
+        output += Run("call /UI/CanvasInterface Interface.onAdvertisingClick",
+            "call /UI/CanvasInterface/PanelQuestion PanelQuestion.onClickYes");
+
+        Assert.Contains("AdService.Show rewarded", output);
+        Assert.Contains("/UI/CanvasInterface/Diamonds/Count: 6\n", Harness.Show());
+        Assert.True(button.interactable);
+        Assert.Contains("Diamonds\t6\n", File.ReadAllText(Path.Combine(data, "Main.dat")));
+        Assert.DoesNotContain("error:", output);
+    }
+}

@@ -1,0 +1,225 @@
+#region
+
+using System.Collections.Generic;
+using System.IO;
+using System.Text.RegularExpressions;
+using UnityEngine;
+using UnityEngine.UI;
+using Xunit;
+
+#endregion
+
+/// <summary>
+/// Platform services (issue 9): the options' connect buttons, ad removal, restore, the rank and
+/// recommended-games panels, and what reaches the social and Facebook stand-ins.
+/// </summary>
+public class PlatformTests
+{
+    const string Options = "/UI/CanvasInterface/PanelOptions";
+    const string Question = "/UI/CanvasInterface/PanelQuestion";
+
+    /// <summary>
+    /// The Main scene of a new game, the tutorial ended.
+    /// </summary>
+    static void StartGame(RuntimePlatform platform, string data = null)
+    {
+        Harness.Load("Main", platform, data: data);
+        Tutorial.Break();
+    }
+
+    /// <summary>
+    /// Clicks a button of the options and answers the question it asks; returns the question.
+    /// </summary>
+    static string Answer(string button, string answer = "onClickYes")
+    {
+        Harness.Run("call " + Options + " PanelOptions.Show");
+        Harness.Run("call " + Options + " PanelOptions." + button);
+        string question = Harness.Show();
+        Harness.Run("call " + Question + " PanelQuestion." + answer);
+        return question;
+    }
+
+    /// <summary>
+    /// A client's order (100 cash, 50 points) finished and its panel closed; returns the output.
+    /// </summary>
+    static string FinishOrder()
+    {
+        Car car = new GameObject("Car").AddComponent<Car>();
+        car.mOrder = new CarOrder { mType = OrderType.Client, mCash = 100, mPoints = 50, mCarView = new int[8] };
+        Interface.mPanelOrderFinished.Set(car);
+        Interface.mPanelOrderFinished.Show();
+        return Harness.Run("call /UI/CanvasInterface/PanelOrderFinished PanelOrderFinished.Hide");
+    }
+
+    [Fact]
+    public void OptionsConnectAndDisconnectFacebookAndRank()
+    {
+        StartGame(RuntimePlatform.Android);
+        Harness.Run("call " + Options + " PanelOptions.Show");
+        string show = Harness.Show();
+        Assert.Contains(Options + "/Rank/Title: Google Play\n", show);
+        Assert.Contains(Options + "/Facebook/Button/Status: Connect\n", show);
+        Assert.Contains(Options + "/Rank/Button/Status: Connect\n", show);
+
+        Assert.Contains("connect to Facebook to share", Answer("onFacebookClick"));
+        Assert.Contains(Options + "/Facebook/Button/Status: Disconnect\n", Harness.Show());
+        Assert.True(Player.mFacebook);
+        Assert.Equal("Button_Green", Interface.mPanelOptionsBar.mFacebook.image.sprite.name);
+        Assert.True(Interface.mPanelOptionsBar.mFacebook.interactable);
+
+        Assert.Contains("disconnect from Facebook", Answer("onFacebookClick", "onClickNo"));
+        Assert.True(Interface.mPanelOptions.gameObject.activeSelf);
+        Assert.False(Interface.mPanelQuestion.gameObject.activeSelf);
+        Assert.True(Player.mFacebook);
+        Answer("onFacebookClick");
+        Assert.Contains(Options + "/Facebook/Button/Status: Connect\n", Harness.Show());
+        Assert.False(Player.mFacebook);
+        Assert.Equal("Button_Red", Interface.mPanelOptionsBar.mFacebook.image.sprite.name);
+
+        Assert.Contains("connect to Google Play", Answer("onRankClick"));
+        Assert.Contains(Options + "/Rank/Button/Status: Disconnect\n", Harness.Show());
+        Assert.True(Player.mRank);
+        Assert.Equal("Button_Green", Interface.mPanelOptionsBar.mRank.image.sprite.name);
+        Assert.Contains("disconnect from Google Play", Answer("onRankClick"));
+        Assert.Contains(Options + "/Rank/Button/Status: Connect\n", Harness.Show());
+        Assert.False(Player.mRank);
+        Assert.Equal("Button_Red", Interface.mPanelOptionsBar.mRank.image.sprite.name);
+    }
+
+    [Fact]
+    public void RemoveAdsUnpaidKeepsAdsAndPaidTurnsThemOff()
+    {
+        StartGame(RuntimePlatform.Android);
+        Button button = GameObject.Find(Options + "/RemoveAd/Button").GetComponent<Button>();
+
+        Assert.Contains("completely switch off ads", Answer("onRemoveAd"));
+        Assert.True(Player.mAdvertising);
+        Assert.True(button.interactable);
+        Assert.Contains("AdService.Show interstitial", FinishOrder());
+
+        StoreService.mPaid = true;
+        try
+        {
+            Answer("onRemoveAd");
+        }
+        finally
+        {
+            StoreService.mPaid = false;
+        }
+        Assert.False(Player.mAdvertising);
+        Assert.False(button.interactable);
+        Assert.DoesNotContain("AdService.Show", FinishOrder());
+    }
+
+    [Fact]
+    public void RestorePurchasesOnlyOnIPhoneRestoresNothing()
+    {
+        StartGame(RuntimePlatform.Android);
+        Harness.Run("call " + Options + " PanelOptions.Show");
+        Assert.DoesNotContain("RefreshBuy", Harness.Show());
+
+        StartGame(RuntimePlatform.IPhonePlayer);
+        Harness.Run("call " + Options + " PanelOptions.Show");
+        Assert.Contains(Options + "/RefreshBuy/Button/Title: Restore purchases\n", Harness.Show());
+        Harness.Run("call " + Options + " PanelOptions.onRefreshBuy");
+        Assert.Contains("restore items bought earlier", Harness.Show());
+        Assert.Contains("StoreService.Restore", Harness.Run("call " + Question + " PanelQuestion.onClickYes"));
+        Assert.True(Player.mAdvertising);
+        Assert.True(GameObject.Find(Options + "/RemoveAd/Button").GetComponent<Button>().interactable);
+    }
+
+    [Fact]
+    public void RankPanelAsksToConnectThenOpensTheOverlays()
+    {
+        StartGame(RuntimePlatform.IPhonePlayer);
+        const string rank = "/UI/CanvasInterface/PanelRank";
+
+        Harness.Run("call " + rank + " PanelRank.Show");
+        string show = Harness.Show();
+        Assert.Contains("connect to Game Center", show);
+        Assert.DoesNotContain(rank, show);
+        Assert.Contains("Social.Authenticate", Harness.Run("call " + Question + " PanelQuestion.onClickYes"));
+        Assert.True(UnityNative.IsRankConnected());
+
+        Harness.Run("call " + rank + " PanelRank.Show");
+        Assert.Contains(rank + "/Title: Game Center\n", Harness.Show());
+        Assert.Contains("Social.ShowAchievementsUI", Harness.Run("call " + rank + " PanelRank.onShowAchievements"));
+        Assert.Contains("Social.ShowLeaderboardUI", Harness.Run("call " + rank + " PanelRank.onShowLeaderboards"));
+    }
+
+    [Fact]
+    public void RecommendedOpensClosesAndLinksOnlyOnMobile()
+    {
+        StartGame(RuntimePlatform.Android);
+        const string panel = "/UI/CanvasInterface/PanelRecommended";
+        string[] links = { "onCarMechanic", "onTruckFix", "onFarmFix", "onDinerMania" };
+
+        Harness.Run("call " + panel + " PanelRecommended.Show");
+        Assert.Contains(panel + "/Title: Recommended games\n", Harness.Show());
+        foreach ((RuntimePlatform platform, string url) in new[] {
+                     (RuntimePlatform.Android, "market://details?id="),
+                     (RuntimePlatform.IPhonePlayer, "https://itunes.apple.com/"),
+                     (RuntimePlatform.LinuxPlayer, null) })
+        {
+            Application.platform = platform;
+            string output = string.Empty;
+            foreach (string link in links)
+                output += Harness.Run("call " + panel + " PanelRecommended." + link);
+            Assert.Equal(url == null ? 0 : 4, Regex.Matches(output, "Application.OpenURL " + Regex.Escape(url ?? "")).Count);
+        }
+
+        Harness.Run("call " + panel + " PanelRecommended.Hide");
+        Assert.DoesNotContain(panel, Harness.Show());
+    }
+
+    [Fact]
+    public void AchievementProgressAndHighscoreReachSocialAndFacebook()
+    {
+        StartGame(RuntimePlatform.Android);
+        Social.reportedProgress.Clear();
+        Social.reportedScores.Clear();
+        FacebookService.mScores.Clear();
+        Answer("onRankClick");
+        Answer("onFacebookClick");
+
+        FinishOrder();
+
+        Assert.Equal(1, Social.reportedProgress["COR"]);
+        Assert.Equal(1, Social.reportedProgress["POI"]);
+        Assert.Equal(5, Social.reportedProgress["TAS"]);
+        // 50 points, one order, one task (4 each).
+        Assert.Equal(new KeyValuePair<string, long>("Highscore", 55), Social.reportedScores[^1]);
+        Assert.Equal(55, FacebookService.mScores[^1]);
+    }
+
+    [Fact]
+    public void ReportsOnlyWhileConnectedAndASavedConnectionIsRenewed()
+    {
+        string data = Directory.CreateTempSubdirectory("data").FullName;
+        StartGame(RuntimePlatform.Android, data);
+        Social.reportedProgress.Clear();
+        Social.reportedScores.Clear();
+        FacebookService.mScores.Clear();
+        FinishOrder();
+        Assert.Empty(Social.reportedProgress);
+        Assert.Empty(Social.reportedScores);
+        Assert.Empty(FacebookService.mScores);
+
+        Answer("onRankClick");
+        Answer("onFacebookClick");
+        Game.Save();
+        StartGame(RuntimePlatform.Android, data);
+        Harness.Run("call " + Options + " PanelOptions.Show");
+        string show = Harness.Show();
+        Assert.Contains(Options + "/Rank/Button/Status: Disconnect\n", show);
+        Assert.Contains(Options + "/Facebook/Button/Status: Disconnect\n", show);
+
+        Answer("onRankClick");
+        Answer("onFacebookClick");
+        Social.reportedProgress.Clear();
+        int scores = Social.reportedScores.Count + FacebookService.mScores.Count;
+        FinishOrder();
+        Assert.Empty(Social.reportedProgress);
+        Assert.Equal(scores, Social.reportedScores.Count + FacebookService.mScores.Count);
+    }
+}
