@@ -86,13 +86,13 @@ public static class Commands
 
     /// <summary>
     /// A click or animation event: METHOD of the component TYPE at PATH, public or not, with TEXT
-    /// as its one argument when given. Objects not started yet start first, as in the scene's
-    /// first frame.
+    /// as its one argument when given. Objects not started yet, the clicked one too, start first,
+    /// as in the scene's first frame.
     /// </summary>
     static void Call(string path, string typeMethod, string text)
     {
-        Engine.StartPending();
         Component component = Find(path, typeMethod, out string name);
+        Engine.StartPending();
         int count = text == null ? 0 : 1;
         MethodInfo method = Members(component.GetType()).OfType<MethodInfo>()
             .FirstOrDefault(m => m.Name == name && m.GetParameters().Length == count);
@@ -148,7 +148,27 @@ public static class Commands
             throw new CommandException("no component type " + typeName);
         // GetComponent<T> is the engine's way: the scene holds what the scripts ask for.
         return (Component)typeof(GameObject).GetMethod("GetComponent", Type.EmptyTypes).MakeGenericMethod(type)
-            .Invoke(GameObject.Find(path), null);
+            .Invoke(At(path), null);
+    }
+
+    /// <summary>
+    /// The object at path; a part "NAME[N]" is the N-th child (from 0) named NAME, for list rows
+    /// that share one name.
+    /// </summary>
+    static GameObject At(string path)
+    {
+        int open = path.IndexOf('[');
+        if (open < 0)
+            return GameObject.Find(path);
+        int slash = path.LastIndexOf('/', open);
+        int close = path.IndexOf(']', open);
+        Transform parent = GameObject.Find(path.Substring(0, slash)).transform;
+        string name = path.Substring(slash + 1, open - slash - 1);
+        Transform row = Enumerable.Range(0, parent.childCount).Select(parent.GetChild).Where(child => child.name == name)
+            .ElementAtOrDefault(int.Parse(path.Substring(open + 1, close - open - 1)));
+        if (row == null)
+            throw new CommandException("no " + path.Substring(0, close + 1));
+        return close + 1 == path.Length ? row.gameObject : At(PathOf(row) + path.Substring(close + 1));
     }
 
     /// <summary>

@@ -39,9 +39,6 @@ public static class Scenes
             case "Main":
                 GameObject.Find("/Game").GetComponent<Game>();
                 GameObject.Find("/UI/CanvasInterface").GetComponent<Interface>();
-                // Panels that the scene's buttons open and no script looks up.
-                GameObject.Find("/UI/CanvasInterface/PanelRank").GetComponent<PanelRank>();
-                GameObject.Find("/UI/CanvasInterface/PanelRecommended").GetComponent<PanelRecommended>();
                 break;
             default:
                 throw new System.ArgumentException("no scene " + scene);

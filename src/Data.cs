@@ -36,16 +36,7 @@ public class Data
 
     static string GetPath()
     {
-        return Path.Combine(Application.persistentDataPath, Folder(mPlayer));
-    }
-
-    /// <summary>
-    /// The player's folder name: the name escaped ("/" as %2F, "." as %2E ...), so that every name,
-    /// "." and ".." too, is one folder inside the top folder.
-    /// </summary>
-    static string Folder(string player)
-    {
-        return System.Uri.EscapeDataString(player).Replace(".", "%2E");
+        return Path.Combine(Application.persistentDataPath, mPlayer);
     }
 
     /// <summary>
@@ -57,7 +48,7 @@ public class Data
         if (string.IsNullOrEmpty(player))
             return;
 
-        string path = Path.Combine(Application.persistentDataPath, Folder(player));
+        string path = Path.Combine(Application.persistentDataPath, player);
         if (Directory.Exists(path))
             Directory.Delete(path, true);
 

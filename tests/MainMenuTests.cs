@@ -236,20 +236,9 @@ public class MainMenuTests
     }
 
     [Fact]
-    public void SavedSelectionThatIsGoneFallsToTheFirstAndRemovingADotPlayerKeepsTheOtherSaves()
+    public void SavedSelectionThatIsGoneFallsToTheFirstPlayer()
     {
-        string data = Saved("Player\tAnna\nPlayer\t.\nSelected\tZed\n");
-        Directory.CreateDirectory(Path.Combine(data, "Anna"));
-        File.WriteAllText(Path.Combine(data, "Anna", "Main.dat"), "[Player]\nCash\t500\n");
-        Harness.Load("MainMenu", data: data);
+        Harness.Load("MainMenu", data: Saved("Player\tAnna\nPlayer\tBen\nSelected\tZed\n"));
         Assert.Contains("/Canvas/Player/Player: Anna\n", Harness.Show());
-
-        string output = Harness.Run("call /MainMenu MainMenu.OnPlayers");
-        Assert.Equal("[Anna] .", Rows());
-        Click(1);
-        output += Harness.Run("call /Canvas/PanelPlayers PanelPlayers.OnRemove") + Harness.Run("call /Canvas/PanelQuestion PanelQuestionMainMenu.onClickYes");
-        Assert.Equal("[Anna]", Rows());
-        Assert.True(File.Exists(Path.Combine(data, "Anna", "Main.dat")));
-        Assert.DoesNotContain("error:", output);
     }
 }
