@@ -12,7 +12,7 @@ namespace UnityEngine
             this.name = name;
         }
 
-        public Rect rect => new Rect(0f, 0f, 100f, 100f);
+        public Rect rect => new Rect(100f, 100f);
 
         /// <summary>In pixels from the rect's corner, as the engine gives it.</summary>
         public Vector2 pivot => new Vector2(50f, 50f);

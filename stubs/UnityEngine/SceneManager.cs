@@ -16,13 +16,5 @@ namespace UnityEngine.SceneManagement
                 Object.Destroy(root);
             sceneLoader?.Invoke(sceneName);
         }
-
-        public static Scene GetActiveScene() => new Scene();
-    }
-
-    public struct Scene
-    {
-        /// <summary>The scene's root objects in creation order (templates are outside the scene).</summary>
-        public GameObject[] GetRootGameObjects() => Engine.mRoots.ToArray();
     }
 }
