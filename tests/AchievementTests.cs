@@ -13,46 +13,11 @@ public class AchievementTests
 {
     const string UI = "/UI/CanvasInterface/";
 
-    /// <summary>
-    /// The Main scene with the tutorial ended (which saves the game), as a saved game continues.
-    /// </summary>
-    static string Start(RuntimePlatform platform = RuntimePlatform.LinuxPlayer, string data = null)
-    {
-        data = data ?? Directory.CreateTempSubdirectory("data").FullName;
-        Harness.Load("Main", platform, data: data);
-        Tutorial.Break();
-        return data;
-    }
-
-    static string Run(params string[] lines)
-    {
-        string output = string.Empty;
-        foreach (string line in lines)
-            output += Harness.Run(line);
-        return output;
-    }
-
-    /// <summary>
-    /// A finished order (view null) or sale of a car with that view, closed as the player does.
-    /// </summary>
-    static string Finish(int[] view)
-    {
-        Car car = new GameObject("Car").AddComponent<Car>();
-        car.mOrder = new CarOrder { mCash = 100, mPoints = 10, mCarView = view ?? CarView.Create() };
-        if (view == null)
-        {
-            Interface.mPanelOrderFinished.Set(car);
-            return Run("call " + UI + "PanelOrderFinished PanelOrderFinished.Hide");
-        }
-        Interface.mPanelSaleFinished.Set(car);
-        return Run("call " + UI + "PanelSaleFinished PanelSaleFinished.Hide");
-    }
-
     [Fact]
     public void EventsCountAchievementsTheHighscoreRisesToSocialAndFacebookAndARestartKeepsThem()
     {
-        string data = Start();
-        string log = Run("call " + UI + "PanelOptions PanelOptions.onFacebookClick", "call " + UI + "PanelQuestion PanelQuestion.onClickYes",
+        string data = Harness.Game();
+        string log = Harness.Run("call " + UI + "PanelOptions PanelOptions.onFacebookClick", "call " + UI + "PanelQuestion PanelQuestion.onClickYes",
             "call " + UI + "PanelOptions PanelOptions.onRankClick", "call " + UI + "PanelQuestion PanelQuestion.onClickYes");
         FacebookService.mScores.Clear();
         Social.reportedScores.Clear();
@@ -77,7 +42,7 @@ public class AchievementTests
 
         // A second game in this run, through the menu.
         Game game = Game.mThis;
-        log += Run("call " + UI + "PanelMenu PanelMenu.onMainMenuYes", "call /MainMenu MainMenu.OnPlay", "wait 1.1");
+        log += Harness.Run("call " + UI + "PanelMenu PanelMenu.onMainMenuYes", "call /MainMenu MainMenu.OnPlay", "wait 1.1");
         Assert.NotSame(game, Game.mThis);
         Assert.Equal(AchievementData.mList.Count, Achievement.mList.Count);
         Assert.Equal(Achievement.mList.Count, GameObject.Find(UI + "PanelOfficeAchievements/Items/Viewport/Panel").transform.childCount);
@@ -92,10 +57,10 @@ public class AchievementTests
     [Fact]
     public void OfficeAchievementsListEachInTwoRowsAndAClickShowsItsLayout()
     {
-        Start();
+        Harness.Game();
         Achievement.Set(AchievementState.Licenses, 7);
         Achievement.Set(AchievementState.CarSale, 3);
-        string log = Run("call " + UI + "PanelOffice PanelOffice.Show", "wait 0.2", "call " + UI + "PanelOffice PanelOffice.ShowAchievements");
+        string log = Harness.Run("call " + UI + "PanelOffice PanelOffice.Show", "wait 0.2", "call " + UI + "PanelOffice PanelOffice.ShowAchievements");
         Transform items = GameObject.Find(UI + "PanelOfficeAchievements/Items/Viewport/Panel").transform;
         Assert.Equal(Achievement.mList.Count, items.childCount);
         Assert.True(items.GetChild(0).localPosition.y > 0 && items.GetChild(1).localPosition.y < 0 && items.GetChild(2).localPosition.y > 0);
@@ -108,7 +73,7 @@ public class AchievementTests
         Assert.Contains(UI + "PanelAchievementInfo/Count: " + Achievement.mHighscoreCount + "\n", show);
         Assert.Contains(UI + "PanelAchievementInfo/Info: Best result\n", show);
         Assert.DoesNotContain("PanelAchievementInfo/Percent", show);
-        log += Run("call " + UI + "PanelAchievementInfo PanelAchievementInfo.onClickClose");
+        log += Harness.Run("call " + UI + "PanelAchievementInfo PanelAchievementInfo.onClickClose");
 
         Achievement.Get(AchievementState.Licenses).mItem.onClick();
         show = Harness.Show();
@@ -116,7 +81,7 @@ public class AchievementTests
         Assert.Contains(UI + "PanelAchievementInfo/Info: Licenses bought: 7\n", show);
         Assert.DoesNotContain("PanelAchievementInfo/Diamonds", show);
         Assert.True(GameObject.Find(UI + "PanelAchievementInfo/Medal").activeSelf);
-        log += Run("call " + UI + "PanelAchievementInfo PanelAchievementInfo.onClickClose");
+        log += Harness.Run("call " + UI + "PanelAchievementInfo PanelAchievementInfo.onClickClose");
 
         Achievement.Get(AchievementState.CarSale).mItem.onClick();
         show = Harness.Show();
@@ -124,7 +89,7 @@ public class AchievementTests
         Assert.Contains(UI + "PanelAchievementInfo/Percent: 3%\n", show);
         // On desktop the reward is its cash worth.
         Assert.Contains(UI + "PanelAchievementInfo/Diamonds: 2,000\n", show);
-        log += Run("call " + UI + "PanelAchievementInfo PanelAchievementInfo.onClickClose");
+        log += Harness.Run("call " + UI + "PanelAchievementInfo PanelAchievementInfo.onClickClose");
         show = Harness.Show();
         Assert.DoesNotContain("/PanelAchievementInfo/", show);
         Assert.Contains(UI + "PanelOfficeAchievements/Title: Achievements\n", show);
@@ -134,17 +99,17 @@ public class AchievementTests
     [Fact]
     public void OrdersSalesAndLicencesMoveTheirTasksWhichCountTowardTheTasksAchievementAndAreListed()
     {
-        string data = Start();
+        string data = Harness.Game();
         int[] trend = (int[])Trend.mList[0].mCarView.Clone();
         int[] other = (int[])trend.Clone();
         other[1] = 1 - other[1];
-        string log = Finish(null) + Finish(trend) + Finish(other);
+        string log = Harness.Finish() + Harness.Finish(trend) + Harness.Finish(other);
         Player.mLevel = 4;
-        log += Run("call " + UI + "PanelOffice PanelOffice.ShowLicences");
+        log += Harness.Run("call " + UI + "PanelOffice PanelOffice.ShowLicences");
         Interface.mPanelOfficeLicences.mItems[2].onBuy();
-        log += Run("call " + UI + "PanelBuy PanelBuy.onClickCash");
+        log += Harness.Run("call " + UI + "PanelBuy PanelBuy.onClickCash");
 
-        Start(data: data);
+        Harness.Game(data: data);
         foreach (Task task in Task.mList)
         {
             bool done = task.mData.mCount == 1 && task.mData.mLicence <= LicenceState.Car3;
@@ -153,7 +118,7 @@ public class AchievementTests
         }
         Assert.Equal(4, Achievement.mTasks.mCount);
 
-        log += Run("call " + UI + "PanelOffice PanelOffice.ShowTasks");
+        log += Harness.Run("call " + UI + "PanelOffice PanelOffice.ShowTasks");
         Assert.Equal(Task.mList.Count, GameObject.Find(UI + "PanelOfficeTasks/Items/Viewport/Panel").transform.childCount);
         Task.mList[0].mItem.onClick();
         string show = Harness.Show();
@@ -161,13 +126,13 @@ public class AchievementTests
         Assert.Contains(UI + "PanelTaskInfo/Diamonds: 100\n", show);
         Assert.DoesNotContain("PanelTaskInfo/Count", show);
         Assert.DoesNotContain("PanelTaskInfo/Percent", show);
-        log += Run("call " + UI + "PanelTaskInfo PanelTaskInfo.onClickClose");
+        log += Harness.Run("call " + UI + "PanelTaskInfo PanelTaskInfo.onClickClose");
 
         Task.mList[1].mItem.onClick();
         show = Harness.Show();
         Assert.Contains(UI + "PanelTaskInfo/Count: 0/5\n", show);
         Assert.Contains(UI + "PanelTaskInfo/Percent: 0%\n", show);
-        log += Run("call " + UI + "PanelTaskInfo PanelTaskInfo.onClickClose");
+        log += Harness.Run("call " + UI + "PanelTaskInfo PanelTaskInfo.onClickClose");
         show = Harness.Show();
         Assert.DoesNotContain("/PanelTaskInfo/", show);
         Assert.Contains(UI + "PanelOfficeTasks/Title: Tasks\n", show);
@@ -177,38 +142,38 @@ public class AchievementTests
     [Fact]
     public void InfosShowFirstOldestFirstThenEachDonePopupPaysClearsSavesAndTheNextFollows()
     {
-        string data = Start(RuntimePlatform.Android);
+        string data = Harness.Game(RuntimePlatform.Android);
         // The first finished order queues the Advertising info (Native.AdShow).
-        string log = Finish(null) + Finish(Trend.mList[0].mCarView);
+        string log = Harness.Finish() + Harness.Finish(Trend.mList[0].mCarView);
         Interface.AddInfo(TranslateState.InfoNewTask);
         Interface.AddInfo(TranslateState.Advertising);
         Assert.Equal(2, Interface.mInfos.Count);
 
-        log += Run("wait 1.1");
+        log += Harness.Run("wait 1.1");
         Assert.Contains(UI + "PanelInfo/Window/Info: " + Localization.Get(TranslateState.Advertising) + "\n", Harness.Show());
         Assert.True(Player.mAdvertisingInfo);
-        log += Run("wait 5");
+        log += Harness.Run("wait 5");
         Assert.False(Interface.mPanelInfo.mAnimator.GetBool("state"));
-        log += Run("call " + UI + "PanelInfo PanelInfo.HideEnd", "wait 1");
+        log += Harness.Run("call " + UI + "PanelInfo PanelInfo.HideEnd", "wait 1");
         Assert.Contains(UI + "PanelInfo/Window/Info: " + Localization.Get(TranslateState.InfoNewTask) + "\n", Harness.Show());
         // The player closes it: no done popup while it is up.
-        log += Run("call " + UI + "PanelInfo PanelInfo.onClick", "wait 1");
+        log += Harness.Run("call " + UI + "PanelInfo PanelInfo.onClick", "wait 1");
         Assert.False(Interface.mPanelDone.gameObject.activeSelf);
-        log += Run("call " + UI + "PanelInfo PanelInfo.HideEnd", "wait 1");
+        log += Harness.Run("call " + UI + "PanelInfo PanelInfo.HideEnd", "wait 1");
 
         string show = Harness.Show();
         Assert.Contains(UI + "PanelDone/Info: Car repaired: 1\n", show);
         Assert.Contains(UI + "PanelDone/Reward: 1\n", show);
         int diamonds = Player.mDiamonds;
-        log += Run("call " + UI + "PanelDone PanelDone.Hide");
+        log += Harness.Run("call " + UI + "PanelDone PanelDone.Hide");
         Assert.Equal(diamonds + 1, Player.mDiamonds);
         Assert.False(Task.mList[0].mShowDone);
         Assert.Contains("Task\tTO1\t1\tFalse\n", File.ReadAllText(Path.Combine(data, "Tasks.dat")));
         Assert.DoesNotContain("/PanelDone/", Harness.Show());
 
-        log += Run("wait 1");
+        log += Harness.Run("wait 1");
         Assert.Contains(UI + "PanelDone/Info: Car with a 100% Trend sold: 1\n", Harness.Show());
-        log += Run("call " + UI + "PanelDone PanelDone.Hide");
+        log += Harness.Run("call " + UI + "PanelDone PanelDone.Hide");
         Assert.Equal(diamonds + 3, Player.mDiamonds);
         Assert.False(Interface.mShowDone);
         Assert.DoesNotContain("error:", log);
@@ -217,15 +182,15 @@ public class AchievementTests
     [Fact]
     public void AnAchievementSavedDoneShowsAfterARestartAndOnDesktopPaysItsCashWorth()
     {
-        string data = Start();
+        string data = Harness.Game();
         Achievement.Set(AchievementState.Licenses, 7);
-        Start(data: data);
+        Harness.Game(data: data);
         int cash = Player.mCash;
-        string log = Run("wait 1.1");
+        string log = Harness.Run("wait 1.1");
 
         Assert.Contains(UI + "PanelDone/Info: Licenses bought: 7\n", Harness.Show());
         Assert.Contains(UI + "PanelDone/Reward: 2,000\n", Harness.Show());
-        log += Run("call " + UI + "PanelDone PanelDone.Hide");
+        log += Harness.Run("call " + UI + "PanelDone PanelDone.Hide");
         Assert.Equal(cash + 2000, Player.mCash);
         Assert.Contains("Achievement\tLIC\t7\tFalse\n", File.ReadAllText(Path.Combine(data, "Achievements.dat")));
         Assert.DoesNotContain("error:", log);

@@ -12,17 +12,6 @@ public class AdvertisingTests
     const string UI = "/UI/CanvasInterface/";
 
     /// <summary>
-    /// The Main scene with the tutorial skipped (which saves the game).
-    /// </summary>
-    static void Play(string data = null)
-    {
-        Harness.Load("Main", data: data);
-        Harness.Run("wait 0.2");
-        Tutorial.Break();
-        Harness.Run("call " + UI + "PanelInfo PanelInfo.HideEnd");
-    }
-
-    /// <summary>
     /// A billboard handed to the world as a game that bought it would.
     /// </summary>
     static Billboard Buy()
@@ -46,7 +35,7 @@ public class AdvertisingTests
     [Fact]
     public void OffersComeOnlyWithBillboardsUpToTwiceTheirCountCountAsNewAndExpire()
     {
-        Play();
+        Harness.Game();
         Harness.Run("call " + UI + "PanelOffice PanelOffice.Show");
         Harness.Run("wait 1");
         Harness.Run("call " + UI + "PanelOffice PanelOffice.ShowAdvertising");
@@ -75,7 +64,7 @@ public class AdvertisingTests
     [Fact]
     public void RentingAsksPutsTheOfferOnAnEmptyBillboardOrWarnsWhenAllAreTaken()
     {
-        Play();
+        Harness.Game();
         Billboard billboard = Buy();
         Player.mLevel = 17;
         Harness.Run("wait 30");
@@ -106,7 +95,7 @@ public class AdvertisingTests
     [Fact]
     public void AnEndedCampaignFreesItsBillboardCountsAndIsPaidThroughPanelDone()
     {
-        Play();
+        Harness.Game();
         Billboard billboard = Buy();
         Harness.Run("wait 2");
         Advertising campaign = Advertising.mList.Single();
@@ -132,8 +121,7 @@ public class AdvertisingTests
     [Fact]
     public void ARestartKeepsOffersRentedAndDoneCampaignsAndTheGenerationTimer()
     {
-        string data = Directory.CreateTempSubdirectory("data").FullName;
-        Play(data);
+        string data = Harness.Game();
         Buy();
         Player.mLevel = 17;
         Harness.Run("wait 30");
@@ -164,8 +152,7 @@ public class AdvertisingTests
     [Fact]
     public void LoadSkipsUnknownCampaignsAndOneRentedOnABillboardNoLongerThereStillEnds()
     {
-        string data = Directory.CreateTempSubdirectory("data").FullName;
-        Play(data);
+        string data = Harness.Game();
         File.WriteAllText(Path.Combine(data, "Advertising.dat"),
             "[Advertisings]\nAdvertising\tX9\t100\t600\t120\t-1\tFalse\nAdvertising\tA3\t300\t1\t120\t1\tFalse\nTime\t50\n");
 

@@ -26,9 +26,45 @@ public static class Harness
         Engine.StartPending();
     }
 
-    public static string Run(string line)
+    /// <summary>
+    /// The Main scene with its tutorial ended (which saves the game), as a saved game continues;
+    /// returns the data folder.
+    /// </summary>
+    public static string Game(RuntimePlatform platform = RuntimePlatform.LinuxPlayer, string data = null)
     {
-        return Commands.Run(line);
+        data = data ?? Directory.CreateTempSubdirectory("data").FullName;
+        Load("Main", platform, data: data);
+        Tutorial.Break();
+        return data;
+    }
+
+    /// <summary>
+    /// Runs host commands in turn; returns everything they printed.
+    /// </summary>
+    public static string Run(params string[] lines)
+    {
+        string output = string.Empty;
+        foreach (string line in lines)
+            output += Commands.Run(line);
+        return output;
+    }
+
+    /// <summary>
+    /// A car handed to the finished-order panel (view null) or, with that view, to the
+    /// finished-sale panel, as the missing gameplay would (DESIGN.md 7), and the panel closed as
+    /// the player does (order: 100 cash, 50 points); returns the output.
+    /// </summary>
+    public static string Finish(int[] view = null)
+    {
+        Car car = new GameObject("Car").AddComponent<Car>();
+        car.mOrder = new CarOrder { mType = view == null ? OrderType.Client : OrderType.Sale, mCash = 100, mPoints = 50, mCarView = view ?? CarView.Create() };
+        if (view == null)
+            Interface.mPanelOrderFinished.Set(car);
+        else
+            Interface.mPanelSaleFinished.Set(car);
+        Panel panel = view == null ? Interface.mPanelOrderFinished : Interface.mPanelSaleFinished;
+        panel.Show();
+        return Run("call /UI/CanvasInterface/" + panel.name + " " + panel.GetType().Name + ".Hide");
     }
 
     public static string Show()

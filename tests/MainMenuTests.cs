@@ -49,9 +49,9 @@ public class MainMenuTests
         return string.Join(" ", rows);
     }
 
-    static void Click(int row)
+    static string Click(int row)
     {
-        GameObject.Find("/Canvas/PanelPlayers/Players/Items/Viewport/Panel").transform.GetChild(row).GetComponent<PlayerItem>().OnClick();
+        return Harness.Run("call /Canvas/PanelPlayers/Players/Items/Viewport/Panel/PlayerItem[" + row + "] PlayerItem.OnClick");
     }
 
     static bool Active(string path)
@@ -98,7 +98,7 @@ public class MainMenuTests
         string output = Harness.Run("call /MainMenu MainMenu.OnPlayers");
         Assert.Equal("Anna [Bob]", Rows());
 
-        Click(0);
+        output += Click(0);
         Assert.Equal("[Anna] Bob", Rows());
         output += Harness.Run("call /Canvas/PanelPlayers PanelPlayers.OnAdd") + Harness.Run("set /Canvas/PanelPlayer/Name InputField.text Cara")
                   + Harness.Run("call /Canvas/PanelPlayer PanelPlayer.OnAdd");
@@ -113,7 +113,7 @@ public class MainMenuTests
         Assert.Equal("[Anna] Bob", Rows());
         Assert.False(Directory.Exists(Path.Combine(data, "Cara")));
 
-        Click(1);
+        output += Click(1);
         output += Harness.Run("call /Canvas/PanelPlayers PanelPlayers.OnRemove") + Harness.Run("call /Canvas/PanelQuestion PanelQuestionMainMenu.onClickYes");
         Assert.Equal("[Anna]", Rows());
         Assert.False(GameObject.Find("/Canvas/PanelPlayers/Remove").GetComponent<Button>().interactable);

@@ -20,14 +20,6 @@ public class MainSceneTests
         return data;
     }
 
-    static string Run(params string[] lines)
-    {
-        string output = string.Empty;
-        foreach (string line in lines)
-            output += Harness.Run(line);
-        return output;
-    }
-
     static bool Active(string path)
     {
         return GameObject.Find(path).activeInHierarchy;
@@ -43,7 +35,7 @@ public class MainSceneTests
         Harness.Load("MainMenu", RuntimePlatform.Android, data: data);
 
         // Anna is the first row of the players list.
-        string output = Run("call /MainMenu MainMenu.OnPlayers",
+        string output = Harness.Run("call /MainMenu MainMenu.OnPlayers",
             "call /Canvas/PanelPlayers/Players/Items/Viewport/Panel/PlayerItem PlayerItem.OnClick",
             "call /Canvas/PanelPlayers PanelPlayers.Hide", "call /MainMenu MainMenu.OnPlay", "wait 2");
         string show = Harness.Show();
@@ -57,7 +49,7 @@ public class MainSceneTests
         // Bob has no Main.dat: the new-game values and the tutorial; no diamonds on desktop.
         File.WriteAllText(Path.Combine(data, "Players.dat"), "[Players]\nPlayer\tAnna\nPlayer\tBob\nSelected\tBob\n");
         Harness.Load("Main", data: data);
-        output += Run("wait 1");
+        output += Harness.Run("wait 1");
         show = Harness.Show();
 
         Assert.Contains("/UI/CanvasInterface/Cash/Count: 10,000\n", show);
@@ -69,28 +61,11 @@ public class MainSceneTests
     }
 
     [Fact]
-    public void AGameLeftDuringTheTutorialSavesNothingAndStartsWithTheIntroAgain()
-    {
-        Harness.Load("Main");
-        string output = Run("wait 1");
-        Player.SetCash(500);
-        output += Run("call /UI/CanvasInterface/PanelOptionsBar PanelOptionsBar.OnClick",
-            "call /UI/CanvasInterface/PanelMenu PanelMenu.OnMainMenu",
-            "call /UI/CanvasInterface/PanelQuestionMenu PanelQuestionMenu.onClickYes", "wait 0.1",
-            "call /MainMenu MainMenu.OnPlay", "wait 0.1");
-
-        Assert.Equal(new[] { "Players.dat" }, Directory.GetFiles(Application.persistentDataPath, "*", SearchOption.AllDirectories)
-            .Select(Path.GetFileName));
-        Assert.Contains("/Canvas/IntroText: ", Harness.Show());
-        Assert.DoesNotContain("error:", output);
-    }
-
-    [Fact]
     public void MoneyAndPointsChangeTheHudRaiseLevelsUnlockRowsAndAreSaved()
     {
         string data = SavedGame();
         Harness.Load("Main", RuntimePlatform.Android, data: data);
-        string output = Run("call /UI/CanvasInterface/PanelOffice PanelOffice.Show", "wait 0.2",
+        string output = Harness.Run("call /UI/CanvasInterface/PanelOffice PanelOffice.Show", "wait 0.2",
             "call /UI/CanvasInterface/PanelOffice PanelOffice.ShowLicences");
 
         Player.SetCash(-4000);
@@ -125,7 +100,7 @@ public class MainSceneTests
     {
         string data = SavedGame();
         Harness.Load("Main", data: data);
-        string output = Run("call /UI/CanvasInterface/PanelOptionsBar PanelOptionsBar.OnClick",
+        string output = Harness.Run("call /UI/CanvasInterface/PanelOptionsBar PanelOptionsBar.OnClick",
             "call /UI/CanvasInterface/PanelMenu PanelMenu.OnOptions",
             "set /UI/CanvasInterface/PanelOptionsMenu/Music/Slider Slider.value 0.25",
             "call /UI/CanvasInterface/PanelOptionsMenu PanelOptionsMenu.onChangeMusic",
@@ -134,15 +109,15 @@ public class MainSceneTests
 
         Assert.Contains("Screen.SetResolution 1920 1080 True", output);
         Assert.False(Active("/UI/CanvasInterface/PanelMenu"));
-        Run("call /UI/CanvasInterface/PanelOptionsMenu PanelOptionsMenu.Hide");
+        Harness.Run("call /UI/CanvasInterface/PanelOptionsMenu PanelOptionsMenu.Hide");
         Assert.True(Active("/UI/CanvasInterface/PanelMenu"));
-        Run("call /UI/CanvasInterface/PanelMenu PanelMenu.OnMainMenu");
+        Harness.Run("call /UI/CanvasInterface/PanelMenu PanelMenu.OnMainMenu");
         Assert.Contains("PanelQuestionMenu/Question: " + Localization.Get(TranslateState.QuestionQuit), Harness.Show());
-        Run("call /UI/CanvasInterface/PanelQuestionMenu PanelQuestionMenu.onClickNo");
+        Harness.Run("call /UI/CanvasInterface/PanelQuestionMenu PanelQuestionMenu.onClickNo");
         Assert.True(Active("/UI/CanvasInterface/PanelMenu"));
 
         Player.mCash = 1234;
-        output += Run("call /UI/CanvasInterface/PanelMenu PanelMenu.OnMainMenu",
+        output += Harness.Run("call /UI/CanvasInterface/PanelMenu PanelMenu.OnMainMenu",
             "call /UI/CanvasInterface/PanelQuestionMenu PanelQuestionMenu.onClickYes", "wait 0.1");
 
         Assert.Contains("/Canvas/Window/Play/Text: Play\n", Harness.Show());
@@ -153,12 +128,12 @@ public class MainSceneTests
         // Android: the same button slides the bar open (State 1) and closed (State 2).
         Harness.Load("Main", RuntimePlatform.Android, data: data);
         Animator bar = GameObject.Find("/UI/CanvasInterface/PanelOptionsBar").GetComponent<Animator>();
-        output += Run("call /UI/CanvasInterface/PanelOptionsBar PanelOptionsBar.OnClick");
+        output += Harness.Run("call /UI/CanvasInterface/PanelOptionsBar PanelOptionsBar.OnClick");
         Assert.Equal(1, bar.GetInteger("State"));
         Assert.True(Active("/UI/CanvasInterface/PanelOptionsBar/Panel"));
-        output += Run("call /UI/CanvasInterface/PanelOptionsBar PanelOptionsBar.OnClick");
+        output += Harness.Run("call /UI/CanvasInterface/PanelOptionsBar PanelOptionsBar.OnClick");
         Assert.Equal(2, bar.GetInteger("State"));
-        output += Run("call /UI/CanvasInterface/PanelOptionsBar PanelOptionsBar.EndAnimation");
+        output += Harness.Run("call /UI/CanvasInterface/PanelOptionsBar PanelOptionsBar.EndAnimation");
         Assert.False(Active("/UI/CanvasInterface/PanelOptionsBar/Panel"));
         Assert.False(Active("/UI/CanvasInterface/PanelMenu"));
         Assert.DoesNotContain("error:", output);
@@ -169,7 +144,7 @@ public class MainSceneTests
     {
         string data = SavedGame("Cash\t2000\n");
         Harness.Load("Main", data: data);
-        string output = Run("call /UI/CanvasInterface/PanelOffice PanelOffice.Show", "wait 0.2");
+        string output = Harness.Run("call /UI/CanvasInterface/PanelOffice PanelOffice.Show", "wait 0.2");
         string show = Harness.Show();
 
         // 2000 cash at level 1 affords four offers (workshop, wash, parking, billboard), no licence.
@@ -179,13 +154,13 @@ public class MainSceneTests
                      "Achievements:Achievements", "Advertising:Advertising", "Tasks:Tasks", "Trends:Trends" })
         {
             string panel = "PanelOffice" + name.Split(':')[1];
-            output += Run("call /UI/CanvasInterface/PanelOffice PanelOffice.Show" + name.Split(':')[0]);
+            output += Harness.Run("call /UI/CanvasInterface/PanelOffice PanelOffice.Show" + name.Split(':')[0]);
             Assert.True(Active("/UI/CanvasInterface/" + panel), panel);
             Assert.False(Active("/UI/CanvasInterface/PanelOffice"), panel);
-            output += Run("call /UI/CanvasInterface/" + panel + " " + panel + ".Hide");
+            output += Harness.Run("call /UI/CanvasInterface/" + panel + " " + panel + ".Hide");
             Assert.True(Active("/UI/CanvasInterface/PanelOffice"), panel);
         }
-        output += Run("call /UI/CanvasInterface/PanelOffice PanelOffice.Hide");
+        output += Harness.Run("call /UI/CanvasInterface/PanelOffice PanelOffice.Hide");
         Assert.False(Active("/UI/CanvasInterface/PanelOffice"));
         Assert.False(Interface.mBlackScreen.GetComponent<Animator>().GetBool("Fade"));
 
@@ -193,7 +168,7 @@ public class MainSceneTests
         Interface.mPanelOffice.SetTrendsNew(true);
         Game.Save();
         Harness.Load("Main", data: data);
-        output += Run("call /UI/CanvasInterface/PanelOffice PanelOffice.Show", "wait 0.2");
+        output += Harness.Run("call /UI/CanvasInterface/PanelOffice PanelOffice.Show", "wait 0.2");
 
         Assert.Contains("/UI/CanvasInterface/PanelOffice/Orders/Info/Count: 2\n", Harness.Show());
         Assert.True(Active("/UI/CanvasInterface/PanelOffice/Trends/Info"));
@@ -204,10 +179,10 @@ public class MainSceneTests
     public void DiamondsButtonOpensAndClosesTheDiamondsPanel()
     {
         Harness.Load("Main", RuntimePlatform.Android, data: SavedGame());
-        string output = Run("call /UI/CanvasInterface Interface.OnBuyDiamonds");
+        string output = Harness.Run("call /UI/CanvasInterface Interface.OnBuyDiamonds");
 
         Assert.Contains("/UI/CanvasInterface/PanelDiamonds/Title: Diamonds\n", Harness.Show());
-        output += Run("call /UI/CanvasInterface/PanelDiamonds PanelDiamonds.Hide");
+        output += Harness.Run("call /UI/CanvasInterface/PanelDiamonds PanelDiamonds.Hide");
         Assert.False(Active("/UI/CanvasInterface/PanelDiamonds"));
         Assert.DoesNotContain("error:", output);
     }
@@ -218,14 +193,14 @@ public class MainSceneTests
         string data = SavedGame();
         Harness.Load("Main", RuntimePlatform.Android, data: data);
         Button button = Interface.mButtonAdvertising;
-        string output = Run("call /UI/CanvasInterface Interface.onAdvertisingClick");
+        string output = Harness.Run("call /UI/CanvasInterface Interface.onAdvertisingClick");
 
         Assert.Contains("/UI/CanvasInterface/PanelQuestion/Question: " + Localization.Get(TranslateState.AdvertisingMore), Harness.Show());
-        output += Run("call /UI/CanvasInterface/PanelQuestion PanelQuestion.onClickNo");
+        output += Harness.Run("call /UI/CanvasInterface/PanelQuestion PanelQuestion.onClickNo");
         Assert.False(Active("/UI/CanvasInterface/PanelQuestion"));
         Assert.DoesNotContain("AdService", output);
 
-        output += Run("call /UI/CanvasInterface Interface.onAdvertisingClick",
+        output += Harness.Run("call /UI/CanvasInterface Interface.onAdvertisingClick",
             "call /UI/CanvasInterface/PanelQuestion PanelQuestion.onClickYes");
 
         Assert.Contains("AdService.Show rewarded", output);

@@ -1,7 +1,6 @@
 #region
 
 using System.Collections.Generic;
-using System.IO;
 using System.Text.RegularExpressions;
 using UnityEngine;
 using UnityEngine.UI;
@@ -19,15 +18,6 @@ public class PlatformTests
     const string Question = "/UI/CanvasInterface/PanelQuestion";
 
     /// <summary>
-    /// The Main scene of a new game, the tutorial ended.
-    /// </summary>
-    static void StartGame(RuntimePlatform platform, string data = null)
-    {
-        Harness.Load("Main", platform, data: data);
-        Tutorial.Break();
-    }
-
-    /// <summary>
     /// Clicks a button of the options and answers the question it asks; returns the question.
     /// </summary>
     static string Answer(string button, string answer = "onClickYes")
@@ -39,22 +29,10 @@ public class PlatformTests
         return question;
     }
 
-    /// <summary>
-    /// A client's order (100 cash, 50 points) finished and its panel closed; returns the output.
-    /// </summary>
-    static string FinishOrder()
-    {
-        Car car = new GameObject("Car").AddComponent<Car>();
-        car.mOrder = new CarOrder { mType = OrderType.Client, mCash = 100, mPoints = 50, mCarView = new int[8] };
-        Interface.mPanelOrderFinished.Set(car);
-        Interface.mPanelOrderFinished.Show();
-        return Harness.Run("call /UI/CanvasInterface/PanelOrderFinished PanelOrderFinished.Hide");
-    }
-
     [Fact]
     public void OptionsConnectAndDisconnectFacebookAndRank()
     {
-        StartGame(RuntimePlatform.Android);
+        Harness.Game(RuntimePlatform.Android);
         Harness.Run("call " + Options + " PanelOptions.Show");
         string show = Harness.Show();
         Assert.Contains(Options + "/Rank/Title: Google Play\n", show);
@@ -89,13 +67,13 @@ public class PlatformTests
     [Fact]
     public void RemoveAdsUnpaidKeepsAdsAndPaidTurnsThemOff()
     {
-        StartGame(RuntimePlatform.Android);
+        Harness.Game(RuntimePlatform.Android);
         Button button = GameObject.Find(Options + "/RemoveAd/Button").GetComponent<Button>();
 
         Assert.Contains("completely switch off ads", Answer("onRemoveAd"));
         Assert.True(Player.mAdvertising);
         Assert.True(button.interactable);
-        Assert.Contains("AdService.Show interstitial", FinishOrder());
+        Assert.Contains("AdService.Show interstitial", Harness.Finish());
 
         StoreService.mPaid = true;
         try
@@ -108,17 +86,17 @@ public class PlatformTests
         }
         Assert.False(Player.mAdvertising);
         Assert.False(button.interactable);
-        Assert.DoesNotContain("AdService.Show", FinishOrder());
+        Assert.DoesNotContain("AdService.Show", Harness.Finish());
     }
 
     [Fact]
     public void RestorePurchasesOnlyOnIPhoneRestoresNothing()
     {
-        StartGame(RuntimePlatform.Android);
+        Harness.Game(RuntimePlatform.Android);
         Harness.Run("call " + Options + " PanelOptions.Show");
         Assert.DoesNotContain("RefreshBuy", Harness.Show());
 
-        StartGame(RuntimePlatform.IPhonePlayer);
+        Harness.Game(RuntimePlatform.IPhonePlayer);
         Harness.Run("call " + Options + " PanelOptions.Show");
         Assert.Contains(Options + "/RefreshBuy/Button/Title: Restore purchases\n", Harness.Show());
         Harness.Run("call " + Options + " PanelOptions.onRefreshBuy");
@@ -131,7 +109,7 @@ public class PlatformTests
     [Fact]
     public void RankPanelAsksToConnectThenOpensTheOverlays()
     {
-        StartGame(RuntimePlatform.IPhonePlayer);
+        Harness.Game(RuntimePlatform.IPhonePlayer);
         const string rank = "/UI/CanvasInterface/PanelRank";
 
         Harness.Run("call " + rank + " PanelRank.Show");
@@ -150,7 +128,7 @@ public class PlatformTests
     [Fact]
     public void RecommendedOpensClosesAndLinksOnlyOnMobile()
     {
-        StartGame(RuntimePlatform.Android);
+        Harness.Game(RuntimePlatform.Android);
         const string panel = "/UI/CanvasInterface/PanelRecommended";
         string[] links = { "onCarMechanic", "onTruckFix", "onFarmFix", "onDinerMania" };
 
@@ -175,14 +153,14 @@ public class PlatformTests
     [Fact]
     public void AchievementProgressAndHighscoreReachSocialAndFacebook()
     {
-        StartGame(RuntimePlatform.Android);
+        Harness.Game(RuntimePlatform.Android);
         Social.reportedProgress.Clear();
         Social.reportedScores.Clear();
         FacebookService.mScores.Clear();
         Answer("onRankClick");
         Answer("onFacebookClick");
 
-        FinishOrder();
+        Harness.Finish();
 
         Assert.Equal(1, Social.reportedProgress["COR"]);
         Assert.Equal(1, Social.reportedProgress["POI"]);
@@ -195,12 +173,11 @@ public class PlatformTests
     [Fact]
     public void ReportsOnlyWhileConnectedAndASavedConnectionIsRenewed()
     {
-        string data = Directory.CreateTempSubdirectory("data").FullName;
-        StartGame(RuntimePlatform.Android, data);
+        string data = Harness.Game(RuntimePlatform.Android);
         Social.reportedProgress.Clear();
         Social.reportedScores.Clear();
         FacebookService.mScores.Clear();
-        FinishOrder();
+        Harness.Finish();
         Assert.Empty(Social.reportedProgress);
         Assert.Empty(Social.reportedScores);
         Assert.Empty(FacebookService.mScores);
@@ -208,7 +185,7 @@ public class PlatformTests
         Answer("onRankClick");
         Answer("onFacebookClick");
         Game.Save();
-        StartGame(RuntimePlatform.Android, data);
+        Harness.Game(RuntimePlatform.Android, data);
         Harness.Run("call " + Options + " PanelOptions.Show");
         string show = Harness.Show();
         Assert.Contains(Options + "/Rank/Button/Status: Disconnect\n", show);
@@ -218,7 +195,7 @@ public class PlatformTests
         Answer("onFacebookClick");
         Social.reportedProgress.Clear();
         int scores = Social.reportedScores.Count + FacebookService.mScores.Count;
-        FinishOrder();
+        Harness.Finish();
         Assert.Empty(Social.reportedProgress);
         Assert.Equal(scores, Social.reportedScores.Count + FacebookService.mScores.Count);
     }

@@ -1,6 +1,5 @@
 #region
 
-using System.IO;
 using UnityEngine;
 using Xunit;
 
@@ -16,21 +15,10 @@ public class PurchaseTests
     const string Detail = "/UI/CanvasInterface/PanelBuilding";
     const string Upgrade = "/UI/CanvasInterface/PanelUpgrade";
 
-    /// <summary>
-    /// A new game in the Main scene with its tutorial ended (which saves the game).
-    /// </summary>
-    static string LoadGame(RuntimePlatform platform = RuntimePlatform.LinuxPlayer)
-    {
-        string data = Directory.CreateTempSubdirectory("data").FullName;
-        Harness.Load("Main", platform, data: data);
-        Tutorial.Break();
-        return data;
-    }
-
     [Fact]
     public void LicenceBoughtWithCashIsPaidCountedAndSaved()
     {
-        string data = LoadGame();
+        string data = Harness.Game();
         string log = Harness.Run("call /UI/CanvasInterface/PanelOffice PanelOffice.ShowLicences");
         LicenceItem owned = Interface.mPanelOfficeLicences.mItems[0];
         LicenceItem open = Interface.mPanelOfficeLicences.mItems[1];
@@ -71,7 +59,7 @@ public class PurchaseTests
     [Fact]
     public void LicenceOnAndroidPaysDiamondsOrOpensTheShopAndCancelChangesNothing()
     {
-        LoadGame(RuntimePlatform.Android);
+        Harness.Game(RuntimePlatform.Android);
         Player.mLevel = 4;
         Player.mCash = 1000;
         string log = Harness.Run("call /UI/CanvasInterface/PanelOffice PanelOffice.ShowLicences");
@@ -106,7 +94,7 @@ public class PurchaseTests
     [Fact]
     public void OfficeBuyListsOffersLocksByLevelCountsAndRemoves()
     {
-        LoadGame();
+        Harness.Game();
         string log = Harness.Run("call /UI/CanvasInterface/PanelOffice PanelOffice.ShowBuildings");
         PanelOfficeBuy panel = Interface.mPanelOfficeBuy;
         string show = Harness.Show();
@@ -151,7 +139,7 @@ public class PurchaseTests
     [Fact]
     public void BuildingDetailShowsLevelSpeedServicesAndUpgradePrice()
     {
-        LoadGame();
+        Harness.Game();
         ShowBuilding(BuyState.Workshop, 3);
         string show = Harness.Show();
 
@@ -177,7 +165,7 @@ public class PurchaseTests
     [Fact]
     public void UpgradeWithCashRaisesTheLevelPaysCountsAndShowsTheDetail()
     {
-        string data = LoadGame();
+        string data = Harness.Game();
         Building building = ShowBuilding(BuyState.Workshop, 2);
         string log = Harness.Run("call " + Detail + " PanelBuilding.Upgrade");
         string show = Harness.Show();
@@ -206,7 +194,7 @@ public class PurchaseTests
     [Fact]
     public void UpgradeOnAndroidPaysDiamondsOrOpensTheShopAndCloseChangesNothing()
     {
-        LoadGame(RuntimePlatform.Android);
+        Harness.Game(RuntimePlatform.Android);
         Player.mCash = 100;
         Building building = ShowBuilding(BuyState.Workshop, 3);
         string log = Harness.Run("call " + Detail + " PanelBuilding.Upgrade");

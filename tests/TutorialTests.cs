@@ -1,6 +1,7 @@
 #region
 
 using System.IO;
+using System.Linq;
 using UnityEngine;
 using Xunit;
 
@@ -76,10 +77,10 @@ public class TutorialTests
         errors += Harness.Run("wait 10");
         Assert.Contains(Line + Text(TranslateState.TutorialWelcome), Harness.Show());
 
-        errors += Harness.Run(Next);
-        errors += Harness.Run("call /UI/CanvasInterface/PanelMenu PanelMenu.OnMainMenu");
-        errors += Harness.Run("call /UI/CanvasInterface/PanelQuestionMenu PanelQuestionMenu.onClickYes");
-        Assert.False(File.Exists(Path.Combine(data, "Main.dat")));
+        Player.SetCash(500);
+        errors += Harness.Run(Next, "call /UI/CanvasInterface/PanelOptionsBar PanelOptionsBar.OnClick",
+            "call /UI/CanvasInterface/PanelMenu PanelMenu.OnMainMenu", "call /UI/CanvasInterface/PanelQuestionMenu PanelQuestionMenu.onClickYes");
+        Assert.Equal(new[] { "Players.dat" }, Directory.GetFiles(data, "*", SearchOption.AllDirectories).Select(Path.GetFileName));
 
         errors += Harness.Run("call /MainMenu MainMenu.OnPlay");
         Assert.Contains("/Canvas/IntroText: ", Harness.Show());
