@@ -121,15 +121,11 @@ public static class Commands
     /// </summary>
     static void Show()
     {
-        foreach (Text text in Object.FindObjectsOfType<Text>()
+        foreach ((string path, string text) in Object.FindObjectsOfType<Text>()
                      .Where(text => text.enabled && text.gameObject.activeInHierarchy)
-                     .OrderBy(text => PathOf(text.transform), StringComparer.Ordinal))
-            Console.WriteLine(PathOf(text.transform) + ": " + (text.text ?? string.Empty).Replace("\n", "\\n"));
-    }
-
-    static string PathOf(Transform transform)
-    {
-        return (transform.parent == null ? string.Empty : PathOf(transform.parent)) + "/" + transform.name;
+                     .Select(text => (Engine.Path(text.gameObject), text.text))
+                     .OrderBy(line => line.Item1, StringComparer.Ordinal))
+            Console.WriteLine(path + ": " + (text ?? string.Empty).Replace("\n", "\\n"));
     }
 
     /// <summary>
@@ -168,7 +164,7 @@ public static class Commands
             .ElementAtOrDefault(int.Parse(path.Substring(open + 1, close - open - 1)));
         if (row == null)
             throw new CommandException("no " + path.Substring(0, close + 1));
-        return close + 1 == path.Length ? row.gameObject : At(PathOf(row) + path.Substring(close + 1));
+        return close + 1 == path.Length ? row.gameObject : At(Engine.Path(row.gameObject) + path.Substring(close + 1));
     }
 
     /// <summary>

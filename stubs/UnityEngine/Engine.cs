@@ -156,7 +156,8 @@ namespace UnityEngine
             }
         }
 
-        internal static string Path(GameObject go)
+        /// <summary>The object's path from its root, as "/Root/Child".</summary>
+        public static string Path(GameObject go)
         {
             return (go.transform.parent is null ? string.Empty : Path(go.transform.parent.gameObject)) + "/" + go.name;
         }
