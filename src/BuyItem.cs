@@ -7,7 +7,7 @@ using UnityEngine.UI;
 
 /// <summary>
 /// One row in the office buy list: name, icon, price in cash, diamonds and points, and the level
-/// needed. Buying places the item in the world, which this project does not hold (DESIGN.md 7).
+/// needed. A click runs the buy flow, and a bought offer is placed in the world.
 /// </summary>
 public class BuyItem : MonoBehaviour
 {
@@ -71,6 +71,59 @@ public class BuyItem : MonoBehaviour
             mLevelNeed.SetActive(false);
             if (!Tutorial.mActive)
                 mButton.interactable = true;
+        }
+    }
+
+    /// <summary>
+    /// The buy list is hidden without sound, because the buy panel plays the touch sound itself.
+    /// </summary>
+    public void onBuy()
+    {
+        Interface.mPanelOfficeBuy.HideSilent();
+        Interface.mPanelBuy.SetEvents(BuyCash, BuyDiamonds, BuyCancel);
+        Interface.mPanelBuy.Show(Localization.Get(mBuy.mName), mBuy.mType.ToString(), mBuy.mCash);
+        Audio.PlayOneTime(SoundType.TouchSound);
+        if (Tutorial.mActive)
+        {
+            Tutorial.SetNext("Button");
+        }
+    }
+
+    public void BuyCash()
+    {
+        Interface.mPanelBuy.Hide();
+        Interface.mPanelOfficeBuy.Show();
+        Player.SetCash(-mBuy.mCash);
+        Bought();
+    }
+
+    public void BuyDiamonds()
+    {
+        Interface.mPanelBuy.Hide();
+        Interface.mPanelOfficeBuy.Show();
+        Player.SetDiamonds(-Helper.CalculateDiamonds(mBuy.mCash));
+        Bought();
+    }
+
+    public void BuyCancel()
+    {
+        Interface.mPanelBuy.Hide();
+        Interface.mPanelOfficeBuy.ShowSilent();
+    }
+
+    /// <summary>
+    /// The world places the offer; the ground and fence offers then leave the list.
+    /// </summary>
+    void Bought()
+    {
+        Player.SetPoints(Helper.CalculatePoints(mBuy.mCash));
+        World.Buy(mBuy);
+        Interface.mPanelOfficeBuy.SetBuyCount();
+        Interface.mPanelOfficeBuy.SetBuyInfo();
+        Player.Save();
+        if (Tutorial.mActive)
+        {
+            Tutorial.SetNext("Bought");
         }
     }
 }

@@ -43,7 +43,7 @@ public class Game : MonoBehaviour
         TaskData.Init();
         BuyData.Init();
 
-        World.Init();
+        World.Load();
         Street.mCarsNew.Clear();
         mBuildingSelected = null;
 
@@ -112,6 +112,7 @@ public class Game : MonoBehaviour
         Trend.Save();
         Task.Save();
         PanelOffice.Save();
+        World.Save();
         Player.SavePlayers();
     }
 

@@ -17,8 +17,7 @@ public class AchievementTests
     public void EventsCountAchievementsTheHighscoreRisesToSocialAndFacebookAndARestartKeepsThem()
     {
         string data = Harness.Game();
-        string log = Harness.Run("call " + UI + "PanelOptions PanelOptions.onFacebookClick", "call " + UI + "PanelQuestion PanelQuestion.onClickYes",
-            "call " + UI + "PanelOptions PanelOptions.onRankClick", "call " + UI + "PanelQuestion PanelQuestion.onClickYes");
+        Harness.Run("call " + UI + "PanelOptions PanelOptions.onFacebookClick", "call " + UI + "PanelQuestion PanelQuestion.onClickYes", "call " + UI + "PanelOptions PanelOptions.onRankClick", "call " + UI + "PanelQuestion PanelQuestion.onClickYes");
         FacebookService.mScores.Clear();
         Social.reportedScores.Clear();
 
@@ -42,7 +41,7 @@ public class AchievementTests
 
         // A second game in this run, through the menu.
         Game game = Game.mThis;
-        log += Harness.Run("call " + UI + "PanelMenu PanelMenu.onMainMenuYes", "call /MainMenu MainMenu.OnPlay", "wait 1.1");
+        Harness.Run("call " + UI + "PanelMenu PanelMenu.onMainMenuYes", "call /MainMenu MainMenu.OnPlay", "wait 1.1");
         Assert.NotSame(game, Game.mThis);
         Assert.Equal(AchievementData.mList.Count, Achievement.mList.Count);
         Assert.Equal(Achievement.mList.Count, GameObject.Find(UI + "PanelOfficeAchievements/Items/Viewport/Panel").transform.childCount);
@@ -51,7 +50,6 @@ public class AchievementTests
         Assert.False(Achievement.Get(AchievementState.WashCar).mShowDone);
         Assert.True(Achievement.Get(AchievementState.Licenses).mShowDone);
         Assert.Contains("Achievement\tLIC\t7\tTrue\n", File.ReadAllText(Path.Combine(data, "Achievements.dat")));
-        Assert.DoesNotContain("error:", log);
     }
 
     [Fact]
@@ -60,7 +58,7 @@ public class AchievementTests
         Harness.Game();
         Achievement.Set(AchievementState.Licenses, 7);
         Achievement.Set(AchievementState.CarSale, 3);
-        string log = Harness.Run("call " + UI + "PanelOffice PanelOffice.Show", "wait 0.2", "call " + UI + "PanelOffice PanelOffice.ShowAchievements");
+        Harness.Run("call " + UI + "PanelOffice PanelOffice.Show", "wait 0.2", "call " + UI + "PanelOffice PanelOffice.ShowAchievements");
         Transform items = GameObject.Find(UI + "PanelOfficeAchievements/Items/Viewport/Panel").transform;
         Assert.Equal(Achievement.mList.Count, items.childCount);
         Assert.True(items.GetChild(0).localPosition.y > 0 && items.GetChild(1).localPosition.y < 0 && items.GetChild(2).localPosition.y > 0);
@@ -73,7 +71,7 @@ public class AchievementTests
         Assert.Contains(UI + "PanelAchievementInfo/Count: " + Achievement.mHighscoreCount + "\n", show);
         Assert.Contains(UI + "PanelAchievementInfo/Info: Best result\n", show);
         Assert.DoesNotContain("PanelAchievementInfo/Percent", show);
-        log += Harness.Run("call " + UI + "PanelAchievementInfo PanelAchievementInfo.onClickClose");
+        Harness.Run("call " + UI + "PanelAchievementInfo PanelAchievementInfo.onClickClose");
 
         Achievement.Get(AchievementState.Licenses).mItem.onClick();
         show = Harness.Show();
@@ -81,7 +79,7 @@ public class AchievementTests
         Assert.Contains(UI + "PanelAchievementInfo/Info: Licenses bought: 7\n", show);
         Assert.DoesNotContain("PanelAchievementInfo/Diamonds", show);
         Assert.True(GameObject.Find(UI + "PanelAchievementInfo/Medal").activeSelf);
-        log += Harness.Run("call " + UI + "PanelAchievementInfo PanelAchievementInfo.onClickClose");
+        Harness.Run("call " + UI + "PanelAchievementInfo PanelAchievementInfo.onClickClose");
 
         Achievement.Get(AchievementState.CarSale).mItem.onClick();
         show = Harness.Show();
@@ -89,11 +87,10 @@ public class AchievementTests
         Assert.Contains(UI + "PanelAchievementInfo/Percent: 3%\n", show);
         // On desktop the reward is its cash worth.
         Assert.Contains(UI + "PanelAchievementInfo/Diamonds: 2,000\n", show);
-        log += Harness.Run("call " + UI + "PanelAchievementInfo PanelAchievementInfo.onClickClose");
+        Harness.Run("call " + UI + "PanelAchievementInfo PanelAchievementInfo.onClickClose");
         show = Harness.Show();
         Assert.DoesNotContain("/PanelAchievementInfo/", show);
         Assert.Contains(UI + "PanelOfficeAchievements/Title: Achievements\n", show);
-        Assert.DoesNotContain("error:", log);
     }
 
     [Fact]
@@ -103,11 +100,13 @@ public class AchievementTests
         int[] trend = (int[])Trend.mList[0].mCarView.Clone();
         int[] other = (int[])trend.Clone();
         other[1] = 1 - other[1];
-        string log = Harness.Finish() + Harness.Finish(trend) + Harness.Finish(other);
+        Harness.Finish();
+        Harness.Finish(trend);
+        Harness.Finish(other);
         Player.mLevel = 4;
-        log += Harness.Run("call " + UI + "PanelOffice PanelOffice.ShowLicences");
+        Harness.Run("call " + UI + "PanelOffice PanelOffice.ShowLicences");
         Interface.mPanelOfficeLicences.mItems[2].onBuy();
-        log += Harness.Run("call " + UI + "PanelBuy PanelBuy.onClickCash");
+        Harness.Run("call " + UI + "PanelBuy PanelBuy.onClickCash");
 
         Harness.Game(data: data);
         foreach (Task task in Task.mList)
@@ -118,7 +117,7 @@ public class AchievementTests
         }
         Assert.Equal(4, Achievement.mTasks.mCount);
 
-        log += Harness.Run("call " + UI + "PanelOffice PanelOffice.ShowTasks");
+        Harness.Run("call " + UI + "PanelOffice PanelOffice.ShowTasks");
         Assert.Equal(Task.mList.Count, GameObject.Find(UI + "PanelOfficeTasks/Items/Viewport/Panel").transform.childCount);
         Task.mList[0].mItem.onClick();
         string show = Harness.Show();
@@ -126,17 +125,16 @@ public class AchievementTests
         Assert.Contains(UI + "PanelTaskInfo/Diamonds: 100\n", show);
         Assert.DoesNotContain("PanelTaskInfo/Count", show);
         Assert.DoesNotContain("PanelTaskInfo/Percent", show);
-        log += Harness.Run("call " + UI + "PanelTaskInfo PanelTaskInfo.onClickClose");
+        Harness.Run("call " + UI + "PanelTaskInfo PanelTaskInfo.onClickClose");
 
         Task.mList[1].mItem.onClick();
         show = Harness.Show();
         Assert.Contains(UI + "PanelTaskInfo/Count: 0/5\n", show);
         Assert.Contains(UI + "PanelTaskInfo/Percent: 0%\n", show);
-        log += Harness.Run("call " + UI + "PanelTaskInfo PanelTaskInfo.onClickClose");
+        Harness.Run("call " + UI + "PanelTaskInfo PanelTaskInfo.onClickClose");
         show = Harness.Show();
         Assert.DoesNotContain("/PanelTaskInfo/", show);
         Assert.Contains(UI + "PanelOfficeTasks/Title: Tasks\n", show);
-        Assert.DoesNotContain("error:", log);
     }
 
     [Fact]
@@ -144,39 +142,39 @@ public class AchievementTests
     {
         string data = Harness.Game(RuntimePlatform.Android);
         // The first finished order queues the Advertising info (Native.AdShow).
-        string log = Harness.Finish() + Harness.Finish(Trend.mList[0].mCarView);
+        Harness.Finish();
+        Harness.Finish(Trend.mList[0].mCarView);
         Interface.AddInfo(TranslateState.InfoNewTask);
         Interface.AddInfo(TranslateState.Advertising);
         Assert.Equal(2, Interface.mInfos.Count);
 
-        log += Harness.Run("wait 1.1");
+        Harness.Run("wait 1.1");
         Assert.Contains(UI + "PanelInfo/Window/Info: " + Localization.Get(TranslateState.Advertising) + "\n", Harness.Show());
         Assert.True(Player.mAdvertisingInfo);
-        log += Harness.Run("wait 5");
+        Harness.Run("wait 5");
         Assert.False(Interface.mPanelInfo.mAnimator.GetBool("state"));
-        log += Harness.Run("call " + UI + "PanelInfo PanelInfo.HideEnd", "wait 1");
+        Harness.Run("call " + UI + "PanelInfo PanelInfo.HideEnd", "wait 1");
         Assert.Contains(UI + "PanelInfo/Window/Info: " + Localization.Get(TranslateState.InfoNewTask) + "\n", Harness.Show());
         // The player closes it: no done popup while it is up.
-        log += Harness.Run("call " + UI + "PanelInfo PanelInfo.onClick", "wait 1");
+        Harness.Run("call " + UI + "PanelInfo PanelInfo.onClick", "wait 1");
         Assert.False(Interface.mPanelDone.gameObject.activeSelf);
-        log += Harness.Run("call " + UI + "PanelInfo PanelInfo.HideEnd", "wait 1");
+        Harness.Run("call " + UI + "PanelInfo PanelInfo.HideEnd", "wait 1");
 
         string show = Harness.Show();
         Assert.Contains(UI + "PanelDone/Info: Car repaired: 1\n", show);
         Assert.Contains(UI + "PanelDone/Reward: 1\n", show);
         int diamonds = Player.mDiamonds;
-        log += Harness.Run("call " + UI + "PanelDone PanelDone.Hide");
+        Harness.Run("call " + UI + "PanelDone PanelDone.Hide");
         Assert.Equal(diamonds + 1, Player.mDiamonds);
         Assert.False(Task.mList[0].mShowDone);
         Assert.Contains("Task\tTO1\t1\tFalse\n", File.ReadAllText(Path.Combine(data, "Tasks.dat")));
         Assert.DoesNotContain("/PanelDone/", Harness.Show());
 
-        log += Harness.Run("wait 1");
+        Harness.Run("wait 1");
         Assert.Contains(UI + "PanelDone/Info: Car with a 100% Trend sold: 1\n", Harness.Show());
-        log += Harness.Run("call " + UI + "PanelDone PanelDone.Hide");
+        Harness.Run("call " + UI + "PanelDone PanelDone.Hide");
         Assert.Equal(diamonds + 3, Player.mDiamonds);
         Assert.False(Interface.mShowDone);
-        Assert.DoesNotContain("error:", log);
     }
 
     [Fact]
@@ -186,13 +184,12 @@ public class AchievementTests
         Achievement.Set(AchievementState.Licenses, 7);
         Harness.Game(data: data);
         int cash = Player.mCash;
-        string log = Harness.Run("wait 1.1");
+        Harness.Run("wait 1.1");
 
         Assert.Contains(UI + "PanelDone/Info: Licenses bought: 7\n", Harness.Show());
         Assert.Contains(UI + "PanelDone/Reward: 2,000\n", Harness.Show());
-        log += Harness.Run("call " + UI + "PanelDone PanelDone.Hide");
+        Harness.Run("call " + UI + "PanelDone PanelDone.Hide");
         Assert.Equal(cash + 2000, Player.mCash);
         Assert.Contains("Achievement\tLIC\t7\tFalse\n", File.ReadAllText(Path.Combine(data, "Achievements.dat")));
-        Assert.DoesNotContain("error:", log);
     }
 }

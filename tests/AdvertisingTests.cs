@@ -12,13 +12,12 @@ public class AdvertisingTests
     const string UI = "/UI/CanvasInterface/";
 
     /// <summary>
-    /// A billboard handed to the world as a game that bought it would.
+    /// A billboard bought through the office's buy list.
     /// </summary>
     static Billboard Buy()
     {
-        Billboard billboard = GameObject.Find("/World/BillboardFront").GetComponent<Billboard>();
-        World.mBillboards.Add(billboard);
-        return billboard;
+        Harness.Buy(BuyState.Billboard);
+        return World.mBillboards[World.mBillboards.Count - 1];
     }
 
     static void Rent(Advertising advertising)
@@ -45,6 +44,7 @@ public class AdvertisingTests
 
         Harness.Run("call " + UI + "PanelOfficeAdvertising PanelOfficeAdvertising.Hide");
         Buy();
+        Harness.Run("call " + UI + "PanelOfficeBuy PanelOfficeBuy.Hide");
         // From level 17 an offer comes every 10 to 19 seconds and stays at least 120.
         Player.mLevel = 17;
         Harness.Run("wait 60");
@@ -83,7 +83,7 @@ public class AdvertisingTests
         Assert.Same(first, billboard.mAdvertising);
         Transform image = billboard.transform.Find("Image");
         Assert.True(image.gameObject.activeSelf);
-        Assert.Equal(first.mData.mType + "_DesktopFront", image.GetComponent<SpriteRenderer>().sprite.name);
+        Assert.Equal(first.mData.mType + "_DesktopSide", image.GetComponent<SpriteRenderer>().sprite.name);
 
         Rent(second);
         Assert.Contains(UI + "PanelWarning/Warning: " + Text(TranslateState.WarningBillboardsFull) + "\n", Harness.Show());
@@ -136,9 +136,7 @@ public class AdvertisingTests
 
         Harness.Load("Main", data: data);
         Assert.Equal(saved, State());
-        Billboard billboard = Buy();
-        Harness.Run("call " + UI + "PanelOfficeAdvertising PanelOfficeAdvertising.Set");
-        Assert.Same(Advertising.mList[1], billboard.mAdvertising);
+        Assert.Same(Advertising.mList[1], World.mBillboards[0].mAdvertising);
         Harness.Run("wait 2");
         Assert.Contains(UI + "PanelDone/Info: " + Text(done.mData.mInfoDone) + "\n", Harness.Show());
     }
@@ -153,12 +151,12 @@ public class AdvertisingTests
     public void LoadSkipsUnknownCampaignsAndOneRentedOnABillboardNoLongerThereStillEnds()
     {
         string data = Harness.Game();
+        Billboard billboard = Buy();
         File.WriteAllText(Path.Combine(data, "Advertising.dat"),
             "[Advertisings]\nAdvertising\tX9\t100\t600\t120\t-1\tFalse\nAdvertising\tA3\t300\t1\t120\t1\tFalse\nTime\t50\n");
 
         Harness.Load("Main", data: data);
-        Billboard billboard = Buy();
-        Harness.Run("call " + UI + "PanelOfficeAdvertising PanelOfficeAdvertising.Set");
+        billboard = World.mBillboards.Single();
         Advertising campaign = Advertising.mList.Single();
         Assert.Equal("A3", campaign.mData.mCode);
         Assert.Null(billboard.mAdvertising);

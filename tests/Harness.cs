@@ -39,14 +39,28 @@ public static class Harness
     }
 
     /// <summary>
-    /// Runs host commands in turn; returns everything they printed.
+    /// Runs host commands in turn; returns everything they printed. The test fails on an "error:"
+    /// line (a test that expects one runs Commands.Run itself).
     /// </summary>
     public static string Run(params string[] lines)
     {
         string output = string.Empty;
         foreach (string line in lines)
             output += Commands.Run(line);
+        Xunit.Assert.DoesNotMatch("(?m)^error:", output);
         return output;
+    }
+
+    /// <summary>
+    /// The office offer of that type bought through its row of the buy list, paid by the buy
+    /// panel's click pay (onClickCash or onClickDiamonds); returns the output.
+    /// </summary>
+    public static string Buy(BuyState type, string pay = "onClickCash")
+    {
+        int row = Interface.mPanelOfficeBuy.mItems.FindIndex(item => item.mBuy.mType == type);
+        return Run("call /UI/CanvasInterface/PanelOffice PanelOffice.ShowBuildings",
+            "call /UI/CanvasInterface/PanelOfficeBuy/Items/Viewport/Panel/BuyItem(Clone)[" + row + "] BuyItem.onBuy",
+            "call /UI/CanvasInterface/PanelBuy PanelBuy." + pay);
     }
 
     /// <summary>
@@ -69,6 +83,6 @@ public static class Harness
 
     public static string Show()
     {
-        return Commands.Run("show");
+        return Run("show");
     }
 }

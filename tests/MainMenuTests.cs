@@ -14,7 +14,8 @@ public class MainMenuTests
     public void MainMenuLoadedAsTheHostLoadsItShowsItsTexts()
     {
         Harness.Load("Logos");
-        string errors = Harness.Run("call /Logos Logos.LoadLoading") + Harness.Run("wait 1");
+        Harness.Run("call /Logos Logos.LoadLoading");
+        Harness.Run("wait 1");
 
         string show = Harness.Show();
 
@@ -25,7 +26,6 @@ public class MainMenuTests
         Assert.Contains("/Canvas/Player/Player: ", show);
         Assert.Contains("/Canvas/Player/ChangePlayer/Text: Change\n", show);
         Assert.Contains("/Canvas/PanelPlayer/Title: Add a Player\n", show);
-        Assert.DoesNotContain("error:", errors + show);
     }
 
     /// <summary>A data folder whose Players.dat holds these lines of the Players group.</summary>
@@ -63,15 +63,15 @@ public class MainMenuTests
     public void FirstRunOpensTheNamePanelAndAddCreatesTheSelectedPlayer()
     {
         Harness.Load("MainMenu");
-        string output = Harness.Run("wait 0.2");
+        Harness.Run("wait 0.2");
         Assert.True(Active("/Canvas/PanelPlayer"));
         Assert.False(Active("/Canvas/PanelPlayer/Cancel"));
         Assert.False(GameObject.Find("/Canvas/PanelPlayer/Add").GetComponent<Button>().interactable);
         Assert.Equal("Ok_Inactive", GameObject.Find("/Canvas/PanelPlayer/Add/Icon").GetComponent<Image>().sprite.name);
 
-        output += Harness.Run("set /Canvas/PanelPlayer/Name InputField.text Anna")
-                  + Harness.Run("call /Canvas/PanelPlayer PanelPlayer.OnValueChange")
-                  + Harness.Run("call /Canvas/PanelPlayer PanelPlayer.OnAdd");
+        Harness.Run("set /Canvas/PanelPlayer/Name InputField.text Anna");
+        Harness.Run("call /Canvas/PanelPlayer PanelPlayer.OnValueChange");
+        Harness.Run("call /Canvas/PanelPlayer PanelPlayer.OnAdd");
 
         Assert.Contains("/Canvas/Player/Player: Anna\n", Harness.Show());
         Assert.False(Active("/Canvas/PanelPlayer"));
@@ -79,15 +79,16 @@ public class MainMenuTests
         Assert.Contains("Player\tAnna\nSelected\tAnna\n", File.ReadAllText(Path.Combine(Application.persistentDataPath, "Players.dat")));
 
         // The same name again, from the list: the warning, and its Ok brings the panel back with the name.
-        output += Harness.Run("call /MainMenu MainMenu.OnPlayers") + Harness.Run("call /Canvas/PanelPlayers PanelPlayers.OnAdd")
-                  + Harness.Run("set /Canvas/PanelPlayer/Name InputField.text Anna") + Harness.Run("call /Canvas/PanelPlayer PanelPlayer.OnAdd");
+        Harness.Run("call /MainMenu MainMenu.OnPlayers");
+        Harness.Run("call /Canvas/PanelPlayers PanelPlayers.OnAdd");
+        Harness.Run("set /Canvas/PanelPlayer/Name InputField.text Anna");
+        Harness.Run("call /Canvas/PanelPlayer PanelPlayer.OnAdd");
         Assert.Contains("/Canvas/PanelWarning/Warning: A Player with this name already exists!\n", Harness.Show());
         Assert.False(Active("/Canvas/PanelPlayer"));
-        output += Harness.Run("call /Canvas/PanelWarning PanelWarningMainMenu.onClickYes");
+        Harness.Run("call /Canvas/PanelWarning PanelWarningMainMenu.onClickYes");
         Assert.True(Active("/Canvas/PanelPlayer"));
         Assert.False(Active("/Canvas/PanelWarning"));
         Assert.Equal("Anna", GameObject.Find("/Canvas/PanelPlayer/Name").GetComponent<InputField>().text);
-        Assert.DoesNotContain("error:", output);
     }
 
     [Fact]
@@ -95,32 +96,34 @@ public class MainMenuTests
     {
         string data = Saved("Player\tAnna\nPlayer\tBob\nSelected\tBob\n");
         Harness.Load("MainMenu", data: data);
-        string output = Harness.Run("call /MainMenu MainMenu.OnPlayers");
+        Harness.Run("call /MainMenu MainMenu.OnPlayers");
         Assert.Equal("Anna [Bob]", Rows());
 
-        output += Click(0);
+        Click(0);
         Assert.Equal("[Anna] Bob", Rows());
-        output += Harness.Run("call /Canvas/PanelPlayers PanelPlayers.OnAdd") + Harness.Run("set /Canvas/PanelPlayer/Name InputField.text Cara")
-                  + Harness.Run("call /Canvas/PanelPlayer PanelPlayer.OnAdd");
+        Harness.Run("call /Canvas/PanelPlayers PanelPlayers.OnAdd");
+        Harness.Run("set /Canvas/PanelPlayer/Name InputField.text Cara");
+        Harness.Run("call /Canvas/PanelPlayer PanelPlayer.OnAdd");
         Assert.True(Active("/Canvas/PanelPlayers"));
         Assert.Equal("Anna Bob [Cara]", Rows());
 
-        output += Harness.Run("call /Canvas/PanelPlayers PanelPlayers.OnRemove");
+        Harness.Run("call /Canvas/PanelPlayers PanelPlayers.OnRemove");
         Assert.Contains("/Canvas/PanelQuestion/Question: Are you sure you want to remove \"Cara\"?\n", Harness.Show());
-        output += Harness.Run("call /Canvas/PanelQuestion PanelQuestionMainMenu.onClickNo");
+        Harness.Run("call /Canvas/PanelQuestion PanelQuestionMainMenu.onClickNo");
         Assert.Equal("Anna Bob [Cara]", Rows());
-        output += Harness.Run("call /Canvas/PanelPlayers PanelPlayers.OnRemove") + Harness.Run("call /Canvas/PanelQuestion PanelQuestionMainMenu.onClickYes");
+        Harness.Run("call /Canvas/PanelPlayers PanelPlayers.OnRemove");
+        Harness.Run("call /Canvas/PanelQuestion PanelQuestionMainMenu.onClickYes");
         Assert.Equal("[Anna] Bob", Rows());
         Assert.False(Directory.Exists(Path.Combine(data, "Cara")));
 
-        output += Click(1);
-        output += Harness.Run("call /Canvas/PanelPlayers PanelPlayers.OnRemove") + Harness.Run("call /Canvas/PanelQuestion PanelQuestionMainMenu.onClickYes");
+        Click(1);
+        Harness.Run("call /Canvas/PanelPlayers PanelPlayers.OnRemove");
+        Harness.Run("call /Canvas/PanelQuestion PanelQuestionMainMenu.onClickYes");
         Assert.Equal("[Anna]", Rows());
         Assert.False(GameObject.Find("/Canvas/PanelPlayers/Remove").GetComponent<Button>().interactable);
         Assert.Equal("Remove_Inactive", GameObject.Find("/Canvas/PanelPlayers/Remove/Icon").GetComponent<Image>().sprite.name);
-        output += Harness.Run("call /Canvas/PanelPlayers PanelPlayers.Hide");
+        Harness.Run("call /Canvas/PanelPlayers PanelPlayers.Hide");
         Assert.Contains("/Canvas/Player/Player: Anna\n", Harness.Show());
-        Assert.DoesNotContain("error:", output);
 
         Harness.Load("MainMenu", data: data);
         Harness.Run("call /MainMenu MainMenu.OnPlayers");
@@ -142,7 +145,6 @@ public class MainMenuTests
         output += Harness.Run("set /Canvas/PanelOptions/Fullscreen/Toggle Toggle.isOn true") + Harness.Run("call /Canvas/PanelOptions PanelOptionsMainMenu.onFullscreen");
         Assert.Contains("Screen.SetResolution 1920 1080 True\n", output);
         output += Harness.Run("call /MainMenu MainMenu.OnExit") + Harness.Run("call /Canvas/PanelQuestion PanelQuestionMainMenu.onClickYes");
-        Assert.DoesNotContain("error:", output);
 
         Harness.Load("MainMenu", data: data);
         Assert.Equal((0.25f, 0.5f, 0.5f, true), (Audio.mMusic.volume, Player.mSound, Audio.mAudio.volume, Screen.fullScreen));
@@ -155,15 +157,14 @@ public class MainMenuTests
     public void CreditsOpenLocalizedAndClose()
     {
         Harness.Load("MainMenu", language: SystemLanguage.Polish, data: Saved("Player\tAnna\n"));
-        string output = Harness.Run("call /MainMenu MainMenu.OnCredits");
+        Harness.Run("call /MainMenu MainMenu.OnCredits");
         string show = Harness.Show();
         Assert.Contains("/Canvas/PanelCredits/Title: Autorzy\n", show);
         Assert.Contains("/Canvas/PanelCredits/Manufacturer: Wydawca\n", show);
         Assert.Contains("/Canvas/PanelCredits/SpecialThanks: Specjalne podziękowania\n", show);
 
-        output += Harness.Run("call /Canvas/PanelCredits PanelCreditsMainMenu.Hide");
+        Harness.Run("call /Canvas/PanelCredits PanelCreditsMainMenu.Hide");
         Assert.DoesNotContain("/Canvas/PanelCredits/", Harness.Show());
-        Assert.DoesNotContain("error:", output);
     }
 
     [Fact]
@@ -179,7 +180,6 @@ public class MainMenuTests
         output += Harness.Run("call /MainMenu MainMenu.OnExit") + Harness.Run("call /Canvas/PanelQuestion PanelQuestionMainMenu.onClickYes");
         Assert.Contains("Application.Quit\n", output);
         Assert.True(Application.quitRequested);
-        Assert.DoesNotContain("error:", output);
     }
 
     [Fact]
@@ -187,11 +187,11 @@ public class MainMenuTests
     {
         string data = Saved("Player\tAnna\n");
         Harness.Load("MainMenu", data: data);
-        string output = Harness.Run("call /MainMenu MainMenu.OnPlay");
+        Harness.Run("call /MainMenu MainMenu.OnPlay");
         List<string> lines = new List<string>();
         for (int i = 0; i < 13; i++)
         {
-            output += Harness.Run("call /Canvas Intro.SetNextText");
+            Harness.Run("call /Canvas Intro.SetNextText");
             lines.Add(GameObject.Find("/Canvas/IntroText").GetComponent<Text>().text);
         }
         Assert.Equal("That's me.", lines[0]);
@@ -201,20 +201,20 @@ public class MainMenuTests
         foreach (string sound in new[] { "Welding", "Snore", "Purse", "Happy", "Cry" })
             Assert.Equal("PlayOneShot " + sound + "\n", Harness.Run("call /Canvas Intro.PlaySound " + sound));
 
-        output += Harness.Run("call /Canvas Intro.Finished") + Harness.Run("wait 0.5");
+        Harness.Run("call /Canvas Intro.Finished");
+        Harness.Run("wait 0.5");
         Assert.Contains("/Canvas/Panel/Loading: Loading...\n", Harness.Show());
-        output += Harness.Run("wait 0.6");
+        Harness.Run("wait 0.6");
         Assert.Contains("/UI/CanvasInterface/Cash/Count: 10,000\n", Harness.Show());
-        Assert.DoesNotContain("error:", output);
 
         // With Main.dat: Loading, then Main with the saved game.
         File.WriteAllText(Path.Combine(data, "Anna", "Main.dat"), "[Player]\nCash\t500\n");
         Harness.Load("MainMenu", data: data);
-        output = Harness.Run("call /MainMenu MainMenu.OnPlay") + Harness.Run("wait 0.5");
+        Harness.Run("call /MainMenu MainMenu.OnPlay");
+        Harness.Run("wait 0.5");
         Assert.Contains("/Canvas/Panel/Loading: Loading...\n", Harness.Show());
-        output += Harness.Run("wait 0.6");
+        Harness.Run("wait 0.6");
         Assert.Contains("/UI/CanvasInterface/Cash/Count: 500\n", Harness.Show());
-        Assert.DoesNotContain("error:", output);
     }
 
     [Fact]

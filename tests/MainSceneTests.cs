@@ -35,9 +35,7 @@ public class MainSceneTests
         Harness.Load("MainMenu", RuntimePlatform.Android, data: data);
 
         // Anna is the first row of the players list.
-        string output = Harness.Run("call /MainMenu MainMenu.OnPlayers",
-            "call /Canvas/PanelPlayers/Players/Items/Viewport/Panel/PlayerItem PlayerItem.OnClick",
-            "call /Canvas/PanelPlayers PanelPlayers.Hide", "call /MainMenu MainMenu.OnPlay", "wait 2");
+        Harness.Run("call /MainMenu MainMenu.OnPlayers", "call /Canvas/PanelPlayers/Players/Items/Viewport/Panel/PlayerItem PlayerItem.OnClick", "call /Canvas/PanelPlayers PanelPlayers.Hide", "call /MainMenu MainMenu.OnPlay", "wait 2");
         string show = Harness.Show();
 
         Assert.Contains("/UI/CanvasInterface/Cash/Count: 2,500\n", show);
@@ -49,7 +47,7 @@ public class MainSceneTests
         // Bob has no Main.dat: the new-game values and the tutorial; no diamonds on desktop.
         File.WriteAllText(Path.Combine(data, "Players.dat"), "[Players]\nPlayer\tAnna\nPlayer\tBob\nSelected\tBob\n");
         Harness.Load("Main", data: data);
-        output += Harness.Run("wait 1");
+        Harness.Run("wait 1");
         show = Harness.Show();
 
         Assert.Contains("/UI/CanvasInterface/Cash/Count: 10,000\n", show);
@@ -57,7 +55,6 @@ public class MainSceneTests
         Assert.Contains("/UI/CanvasInterface/Level/Points: 0/500\n", show);
         Assert.DoesNotContain("Diamonds/Count", show);
         Assert.Contains("/UI/CanvasInterface/PanelInfo/Window/Info: " + Localization.Get(TranslateState.TutorialWelcome) + "\n", show);
-        Assert.DoesNotContain("error:", output);
     }
 
     [Fact]
@@ -65,8 +62,7 @@ public class MainSceneTests
     {
         string data = SavedGame();
         Harness.Load("Main", RuntimePlatform.Android, data: data);
-        string output = Harness.Run("call /UI/CanvasInterface/PanelOffice PanelOffice.Show", "wait 0.2",
-            "call /UI/CanvasInterface/PanelOffice PanelOffice.ShowLicences");
+        Harness.Run("call /UI/CanvasInterface/PanelOffice PanelOffice.Show", "wait 0.2", "call /UI/CanvasInterface/PanelOffice PanelOffice.ShowLicences");
 
         Player.SetCash(-4000);
         Player.SetCash(500);
@@ -92,7 +88,6 @@ public class MainSceneTests
         Assert.Contains("/UI/CanvasInterface/Cash/Count: 6,500\n", show);
         Assert.Contains("/UI/CanvasInterface/Diamonds/Count: 7\n", show);
         Assert.Contains("/UI/CanvasInterface/Level/Points: 100/2,000\n", show);
-        Assert.DoesNotContain("error:", output);
     }
 
     [Fact]
@@ -136,7 +131,6 @@ public class MainSceneTests
         output += Harness.Run("call /UI/CanvasInterface/PanelOptionsBar PanelOptionsBar.EndAnimation");
         Assert.False(Active("/UI/CanvasInterface/PanelOptionsBar/Panel"));
         Assert.False(Active("/UI/CanvasInterface/PanelMenu"));
-        Assert.DoesNotContain("error:", output);
     }
 
     [Fact]
@@ -144,7 +138,7 @@ public class MainSceneTests
     {
         string data = SavedGame("Cash\t2000\n");
         Harness.Load("Main", data: data);
-        string output = Harness.Run("call /UI/CanvasInterface/PanelOffice PanelOffice.Show", "wait 0.2");
+        Harness.Run("call /UI/CanvasInterface/PanelOffice PanelOffice.Show", "wait 0.2");
         string show = Harness.Show();
 
         // 2000 cash at level 1 affords four offers (workshop, wash, parking, billboard), no licence.
@@ -154,13 +148,13 @@ public class MainSceneTests
                      "Achievements:Achievements", "Advertising:Advertising", "Tasks:Tasks", "Trends:Trends" })
         {
             string panel = "PanelOffice" + name.Split(':')[1];
-            output += Harness.Run("call /UI/CanvasInterface/PanelOffice PanelOffice.Show" + name.Split(':')[0]);
+            Harness.Run("call /UI/CanvasInterface/PanelOffice PanelOffice.Show" + name.Split(':')[0]);
             Assert.True(Active("/UI/CanvasInterface/" + panel), panel);
             Assert.False(Active("/UI/CanvasInterface/PanelOffice"), panel);
-            output += Harness.Run("call /UI/CanvasInterface/" + panel + " " + panel + ".Hide");
+            Harness.Run("call /UI/CanvasInterface/" + panel + " " + panel + ".Hide");
             Assert.True(Active("/UI/CanvasInterface/PanelOffice"), panel);
         }
-        output += Harness.Run("call /UI/CanvasInterface/PanelOffice PanelOffice.Hide");
+        Harness.Run("call /UI/CanvasInterface/PanelOffice PanelOffice.Hide");
         Assert.False(Active("/UI/CanvasInterface/PanelOffice"));
         Assert.False(Interface.mBlackScreen.GetComponent<Animator>().GetBool("Fade"));
 
@@ -168,23 +162,21 @@ public class MainSceneTests
         Interface.mPanelOffice.SetTrendsNew(true);
         Game.Save();
         Harness.Load("Main", data: data);
-        output += Harness.Run("call /UI/CanvasInterface/PanelOffice PanelOffice.Show", "wait 0.2");
+        Harness.Run("call /UI/CanvasInterface/PanelOffice PanelOffice.Show", "wait 0.2");
 
         Assert.Contains("/UI/CanvasInterface/PanelOffice/Orders/Info/Count: 2\n", Harness.Show());
         Assert.True(Active("/UI/CanvasInterface/PanelOffice/Trends/Info"));
-        Assert.DoesNotContain("error:", output);
     }
 
     [Fact]
     public void DiamondsButtonOpensAndClosesTheDiamondsPanel()
     {
         Harness.Load("Main", RuntimePlatform.Android, data: SavedGame());
-        string output = Harness.Run("call /UI/CanvasInterface Interface.OnBuyDiamonds");
+        Harness.Run("call /UI/CanvasInterface Interface.OnBuyDiamonds");
 
         Assert.Contains("/UI/CanvasInterface/PanelDiamonds/Title: Diamonds\n", Harness.Show());
-        output += Harness.Run("call /UI/CanvasInterface/PanelDiamonds PanelDiamonds.Hide");
+        Harness.Run("call /UI/CanvasInterface/PanelDiamonds PanelDiamonds.Hide");
         Assert.False(Active("/UI/CanvasInterface/PanelDiamonds"));
-        Assert.DoesNotContain("error:", output);
     }
 
     [Fact]
@@ -207,6 +199,5 @@ public class MainSceneTests
         Assert.Contains("/UI/CanvasInterface/Diamonds/Count: 6\n", Harness.Show());
         Assert.True(button.interactable);
         Assert.Contains("Diamonds\t6\n", File.ReadAllText(Path.Combine(data, "Main.dat")));
-        Assert.DoesNotContain("error:", output);
     }
 }

@@ -19,7 +19,7 @@ public class PurchaseTests
     public void LicenceBoughtWithCashIsPaidCountedAndSaved()
     {
         string data = Harness.Game();
-        string log = Harness.Run("call /UI/CanvasInterface/PanelOffice PanelOffice.ShowLicences");
+        Harness.Run("call /UI/CanvasInterface/PanelOffice PanelOffice.ShowLicences");
         LicenceItem owned = Interface.mPanelOfficeLicences.mItems[0];
         LicenceItem open = Interface.mPanelOfficeLicences.mItems[1];
         LicenceItem locked = Interface.mPanelOfficeLicences.mItems[2];
@@ -39,11 +39,11 @@ public class PurchaseTests
         open.onBuy();
         Assert.False(Interface.mPanelOfficeLicences.gameObject.activeSelf);
         Assert.Contains(Buy + "/Name: Giant\n", Harness.Show());
-        log += Harness.Run("call " + Buy + " PanelBuy.onClickCash");
+        Harness.Run("call " + Buy + " PanelBuy.onClickCash");
 
         Assert.True(Interface.mPanelOfficeLicences.gameObject.activeSelf);
         Assert.False(Interface.mPanelBuy.gameObject.activeSelf);
-        log += Harness.Run("call " + Licences + " PanelOfficeLicences.Hide");
+        Harness.Run("call " + Licences + " PanelOfficeLicences.Hide");
         Assert.Equal(0, PanelOffice.mLicencesCount);
         Assert.Equal(1, Achievement.Get(AchievementState.Licenses).mCount);
         int[] trend = Trend.mList.Find(item => item.mCar == CarState.Car_2).mCarView;
@@ -53,7 +53,6 @@ public class PurchaseTests
         Assert.Equal(300, Player.mPoints);
         Assert.Equal(trend, Trend.mList.Find(item => item.mCar == CarState.Car_2).mCarView);
         Assert.Equal(1, Achievement.Get(AchievementState.Licenses).mCount);
-        Assert.DoesNotContain("error:", log);
     }
 
     [Fact]
@@ -62,40 +61,39 @@ public class PurchaseTests
         Harness.Game(RuntimePlatform.Android);
         Player.mLevel = 4;
         Player.mCash = 1000;
-        string log = Harness.Run("call /UI/CanvasInterface/PanelOffice PanelOffice.ShowLicences");
+        Harness.Run("call /UI/CanvasInterface/PanelOffice PanelOffice.ShowLicences");
         LicenceItem car2 = Interface.mPanelOfficeLicences.mItems[1];
         LicenceItem car3 = Interface.mPanelOfficeLicences.mItems[2];
 
         car2.onBuy();
         Assert.False(Interface.mPanelBuy.mCashButton.interactable);
-        log += Harness.Run("call " + Buy + " PanelBuy.onClickClose");
+        Harness.Run("call " + Buy + " PanelBuy.onClickClose");
         Assert.True(Interface.mPanelOfficeLicences.gameObject.activeSelf);
         Assert.False(Interface.mPanelBuy.gameObject.activeSelf);
 
         car3.onBuy();
         Assert.Contains(Buy + "/Diamonds/Main/Text: 40\n", Harness.Show());
-        log += Harness.Run("call " + Buy + " PanelBuy.onClickDiamonds");
+        Harness.Run("call " + Buy + " PanelBuy.onClickDiamonds");
         Assert.True(Interface.mPanelDiamonds.gameObject.activeSelf);
         Assert.False(Interface.mPanelBuy.gameObject.activeSelf);
         Assert.False(car3.mLicence.mBought);
 
         Player.mDiamonds = 50;
         car3.onBuy();
-        log += Harness.Run("call " + Buy + " PanelBuy.onClickDiamonds");
+        Harness.Run("call " + Buy + " PanelBuy.onClickDiamonds");
         Assert.True(car3.mLicence.mBought);
         Assert.False(car2.mLicence.mBought);
         Assert.Equal(10, Player.mDiamonds);
         Assert.Equal(1000, Player.mCash);
         Assert.Equal(400, Player.mPoints);
         Assert.Equal(1, Task.mList.Find(task => task.mData.mLicence == LicenceState.Car3).mCount);
-        Assert.DoesNotContain("error:", log);
     }
 
     [Fact]
-    public void OfficeBuyListsOffersLocksByLevelCountsAndRemoves()
+    public void OfficeBuyListsOffersLocksByLevelCountsAndGroundAndFenceLeaveItOnceBought()
     {
-        Harness.Game();
-        string log = Harness.Run("call /UI/CanvasInterface/PanelOffice PanelOffice.ShowBuildings");
+        string data = Harness.Game();
+        Harness.Run("call /UI/CanvasInterface/PanelOffice PanelOffice.ShowBuildings");
         PanelOfficeBuy panel = Interface.mPanelOfficeBuy;
         string show = Harness.Show();
 
@@ -110,29 +108,29 @@ public class PurchaseTests
         // Workshop, Wash, Parking and Billboard are within level 1 and 10,000 cash.
         Assert.Equal(4, PanelOffice.mBuildingsCount);
 
-        foreach (BuyData data in BuyData.mList)
-            panel.Remove(data);
-        Assert.Empty(panel.mItems);
-        Assert.DoesNotContain("BuyItem(Clone)", Harness.Show());
-
-        World.mGroundType = GroundState.Asphalt;
-        World.mFenceType = FenceState.Fence2;
-        panel.Set();
+        Player.mLevel = 3;
+        Harness.Buy(BuyState.Ground);
+        Harness.Buy(BuyState.Fence);
+        Assert.Equal((GroundState.Asphalt, FenceState.Fence2, 2000), (World.mGroundType, World.mFenceType, Player.mCash));
         Assert.Equal(BuyData.mList.Count - 2, panel.mItems.Count);
-        Assert.DoesNotContain(panel.mItems, item => item.mBuy.mType == BuyState.Ground || item.mBuy.mType == BuyState.Fence);
-        Assert.DoesNotContain("error:", log);
+        Assert.Empty(World.mBuildings);
+
+        Harness.Load("Main", data: data);
+        Assert.Equal(BuyData.mList.Count - 2, Interface.mPanelOfficeBuy.mItems.Count);
+        Assert.DoesNotContain(Interface.mPanelOfficeBuy.mItems, item => item.mBuy.mType == BuyState.Ground || item.mBuy.mType == BuyState.Fence);
     }
 
     /// <summary>
-    /// The building of an offer, selected and its detail panel shown.
+    /// The building of an offer bought, raised to level, clicked in the world and its detail
+    /// panel shown.
     /// </summary>
-    static Building ShowBuilding(BuyState type, int level)
+    static Building ShowBuilding(BuyState type, int level, string pay = "onClickCash")
     {
-        Building building = new Building(BuyData.mList.Find(data => data.mType == type));
+        Harness.Buy(type, pay);
+        Building building = World.mBuildings[World.mBuildings.Count - 1];
         building.mLevel = level;
-        Game.mBuildingSelected = building;
-        Interface.mPanelBuilding.Show();
-        Engine.Wait(0.2f);
+        Harness.Run("call /World/" + type + "[" + (World.mBuildings.FindAll(item => item.mData.mType == type).Count - 1) + "] Building.OnMouseDown",
+            "call " + Detail + " PanelBuilding.Show", "wait 0.2");
         return building;
     }
 
@@ -143,14 +141,13 @@ public class PurchaseTests
         ShowBuilding(BuyState.Workshop, 3);
         string show = Harness.Show();
 
-        Assert.Contains(Detail + "/Name: Workshop\n", show);
         Assert.Contains(Detail + "/Level: 3\n", show);
         Assert.Contains(Detail + "/Speed: 30%\n", show);
         Assert.Contains(Detail + "/Upgrade/Cash: 1,500\n", show);
         Assert.Equal(4, Interface.mPanelBuilding.mServices.Count);
         Assert.Equal(2, Interface.mPanelBuilding.mServices.FindAll(item => item.transform.Find("LevelNeed").gameObject.activeSelf).Count);
 
-        string log = Harness.Run("call " + Detail + " PanelBuilding.Hide");
+        Harness.Run("call " + Detail + " PanelBuilding.Hide");
         Assert.Null(Game.mBuildingSelected);
         Assert.False(Interface.mPanelBuilding.gameObject.activeSelf);
 
@@ -159,64 +156,85 @@ public class PurchaseTests
         ShowBuilding(BuyState.Parking, 1);
         Assert.False(Interface.mPanelBuilding.mUpgrade.gameObject.activeSelf);
         Assert.Empty(Interface.mPanelBuilding.mServices);
-        Assert.DoesNotContain("error:", log);
     }
 
     [Fact]
-    public void UpgradeWithCashRaisesTheLevelPaysCountsAndShowsTheDetail()
+    public void OffersBoughtStandInTheWorldAndABuildingClickedThereUpgradesAndIsKept()
     {
         string data = Harness.Game();
-        Building building = ShowBuilding(BuyState.Workshop, 2);
-        string log = Harness.Run("call " + Detail + " PanelBuilding.Upgrade");
+        Harness.Buy(BuyState.Workshop);
+        Harness.Buy(BuyState.Billboard);
         string show = Harness.Show();
+        Assert.Contains("/UI/CanvasInterface/Cash/Count: 8,200\n", show);
+        Assert.Contains("/UI/CanvasInterface/Level/Points: 180/500\n", show);
+        Assert.Equal(1, Achievement.Get(AchievementState.Buildings).mCount);
+        Assert.Single(World.mBillboards);
 
-        Assert.Contains(Upgrade + "/Level: Level 3\n", show);
-        Assert.Contains(Upgrade + "/Cash/Main/Text: 1,000\n", show);
-        Assert.Contains(Upgrade + "/Points: 100\n", show);
-        Assert.True(Interface.mPanelUpgrade.transform.Find("Service").gameObject.activeSelf);
+        Harness.Run("call /World/Workshop Building.OnMouseDown");
+        Assert.True(Interface.mPopupBuilding.gameObject.activeSelf);
+        Harness.Run("call " + Detail + " PanelBuilding.Show", "wait 0.2");
+        show = Harness.Show();
+        Assert.Contains(Detail + "/Name: Workshop\n", show);
+        Assert.Contains(Detail + "/Level: 1\n", show);
+        Assert.Contains(Detail + "/WindowTop/Services/BuildingServiceItem/Name: Wheels\n", show);
+
+        Harness.Run("call " + Detail + " PanelBuilding.Upgrade");
+        show = Harness.Show();
+        Assert.Contains(Upgrade + "/Level: Level 2\n", show);
+        Assert.Contains(Upgrade + "/Cash/Main/Text: 500\n", show);
+        Assert.Contains(Upgrade + "/Points: 50\n", show);
+        Assert.False(Interface.mPanelUpgrade.transform.Find("Service").gameObject.activeSelf);
         Assert.False(Interface.mPanelBuilding.gameObject.activeSelf);
 
-        log += Harness.Run("call " + Upgrade + " PanelUpgrade.onClickCash");
+        Harness.Run("call " + Upgrade + " PanelUpgrade.onClickCash");
         show = Harness.Show();
-        Assert.Equal(3, building.mLevel);
         Assert.False(Interface.mPanelUpgrade.gameObject.activeSelf);
-        Assert.Contains(Detail + "/Level: 3\n", show);
-        Assert.Contains(Detail + "/Upgrade/Cash: 1,500\n", show);
+        Assert.Contains(Detail + "/Level: 2\n", show);
+        Assert.Contains(Detail + "/Upgrade/Cash: 1,000\n", show);
+        Assert.Contains("/UI/CanvasInterface/Cash/Count: 7,700\n", show);
         Assert.Equal(1, Achievement.Get(AchievementState.BuildingUpgrade).mCount);
         Assert.Equal(0, Achievement.Get(AchievementState.BuildingServices).mCount);
+
         Harness.Load("Main", data: data);
-        Assert.Equal(9000, Player.mCash);
-        Assert.Equal(100, Player.mPoints);
+        Assert.Equal((7700, 230), (Player.mCash, Player.mPoints));
+        Assert.Equal(2, Assert.Single(World.mBuildings).mLevel);
+        Assert.Same(World.mBuildings[0], GameObject.Find("/World/Workshop").GetComponent<Building>());
+        Assert.Single(World.mBillboards);
         Assert.Equal(1, Achievement.Get(AchievementState.BuildingUpgrade).mCount);
-        Assert.DoesNotContain("error:", log);
     }
 
     [Fact]
-    public void UpgradeOnAndroidPaysDiamondsOrOpensTheShopAndCloseChangesNothing()
+    public void OnAndroidOffersAndUpgradesPayDiamondsOrOpenTheShopAndCloseChangesNothing()
     {
         Harness.Game(RuntimePlatform.Android);
-        Player.mCash = 100;
-        Building building = ShowBuilding(BuyState.Workshop, 3);
-        string log = Harness.Run("call " + Detail + " PanelBuilding.Upgrade");
-        Assert.False(Interface.mPanelUpgrade.transform.Find("Service").gameObject.activeSelf);
-        Assert.Contains(Upgrade + "/Diamonds/Main/Text: 15\n", Harness.Show());
+        // 5 diamonds for a workshop of 10: the diamond shop instead.
+        Harness.Buy(BuyState.Workshop, "onClickDiamonds");
+        Assert.True(Interface.mPanelDiamonds.gameObject.activeSelf);
+        Assert.Empty(World.mBuildings);
 
-        log += Harness.Run("call " + Upgrade + " PanelUpgrade.onClickClose");
+        Player.mDiamonds = 15;
+        Player.mCash = 100;
+        Building building = ShowBuilding(BuyState.Workshop, 2, "onClickDiamonds");
+        Assert.Equal((5, 100, 100), (Player.mDiamonds, Player.mCash, Player.mPoints));
+        Harness.Run("call " + Detail + " PanelBuilding.Upgrade");
+        Assert.True(Interface.mPanelUpgrade.transform.Find("Service").gameObject.activeSelf);
+        Assert.Contains(Upgrade + "/Diamonds/Main/Text: 10\n", Harness.Show());
+
+        Harness.Run("call " + Upgrade + " PanelUpgrade.onClickClose");
         Assert.True(Interface.mPanelBuilding.gameObject.activeSelf);
         Assert.False(Interface.mPanelUpgrade.gameObject.activeSelf);
 
-        log += Harness.Run("call " + Detail + " PanelBuilding.Upgrade");
-        log += Harness.Run("call " + Upgrade + " PanelUpgrade.onClickDiamonds");
+        Harness.Run("call " + Detail + " PanelBuilding.Upgrade");
+        Harness.Run("call " + Upgrade + " PanelUpgrade.onClickDiamonds");
         Assert.True(Interface.mPanelDiamonds.gameObject.activeSelf);
-        Assert.Equal(3, building.mLevel);
+        Assert.Equal(2, building.mLevel);
 
         Player.mDiamonds = 20;
-        log += Harness.Run("call " + Detail + " PanelBuilding.Upgrade");
-        log += Harness.Run("call " + Upgrade + " PanelUpgrade.onClickDiamonds");
-        Assert.Equal(4, building.mLevel);
-        Assert.Equal(5, Player.mDiamonds);
+        Harness.Run("call " + Detail + " PanelBuilding.Upgrade");
+        Harness.Run("call " + Upgrade + " PanelUpgrade.onClickDiamonds");
+        Assert.Equal(3, building.mLevel);
+        Assert.Equal(10, Player.mDiamonds);
         Assert.Equal(100, Player.mCash);
-        Assert.Equal(150, Player.mPoints);
-        Assert.DoesNotContain("error:", log);
+        Assert.Equal(200, Player.mPoints);
     }
 }

@@ -32,28 +32,27 @@ public class TutorialTests
     [Fact]
     public void NewGameShowsOneLineEachSetNextAndTheLastLineEndsIt()
     {
-        string errors = NewGame();
+        NewGame();
         string show = Harness.Show();
         Assert.Contains(Line + Text(TranslateState.TutorialWelcome), show);
         Assert.Contains(Hint + Text(TranslateState.TutorialContinueTapDesktop), show);
 
         for (int step = 1; step <= 5; step++)
-            errors += Harness.Run(Next);
+            Harness.Run(Next);
         // On desktop a line's Desktop variant stands in its place.
         Assert.Contains(Line + Text(TranslateState.TutorialOfficeBuyPanelDesktop), Harness.Show());
-        errors += Harness.Run(Next);
+        Harness.Run(Next);
         Assert.Contains(Line + Text(TranslateState.TutorialBuildingSelect), Harness.Show());
 
         for (int step = 7; step <= 47; step++)
-            errors += Harness.Run(Next);
+            Harness.Run(Next);
         Assert.Contains(Line + Text(TranslateState.TutorialEnd), Harness.Show());
-        errors += Harness.Run(Next);
+        Harness.Run(Next);
         Assert.False(Tutorial.mActive);
         Assert.False(Interface.mPanelInfo.mAnimator.GetBool("state"));
         // The hide animation's end event.
-        errors += Harness.Run("call /UI/CanvasInterface/PanelInfo PanelInfo.HideEnd");
+        Harness.Run("call /UI/CanvasInterface/PanelInfo PanelInfo.HideEnd");
         Assert.DoesNotContain("/PanelInfo/", Harness.Show());
-        Assert.DoesNotContain("error:", errors);
     }
 
     [Fact]
@@ -70,50 +69,50 @@ public class TutorialTests
     public void WhileItRunsTheLineStaysAndAGameLeftStartsAgainWithTheIntro()
     {
         string data = Directory.CreateTempSubdirectory("data").FullName;
-        string errors = NewGame(data: data);
+        NewGame(data: data);
         // Neither a click on the panel, nor time, nor a queued info takes the line away.
-        errors += Harness.Run("call /UI/CanvasInterface/PanelInfo PanelInfo.onClick");
+        Harness.Run("call /UI/CanvasInterface/PanelInfo PanelInfo.onClick");
         Interface.AddInfo(TranslateState.Advertising);
-        errors += Harness.Run("wait 10");
+        Harness.Run("wait 10");
         Assert.Contains(Line + Text(TranslateState.TutorialWelcome), Harness.Show());
 
         Player.SetCash(500);
-        errors += Harness.Run(Next, "call /UI/CanvasInterface/PanelOptionsBar PanelOptionsBar.OnClick",
-            "call /UI/CanvasInterface/PanelMenu PanelMenu.OnMainMenu", "call /UI/CanvasInterface/PanelQuestionMenu PanelQuestionMenu.onClickYes");
+        Harness.Run(Next, "call /UI/CanvasInterface/PanelOptionsBar PanelOptionsBar.OnClick", "call /UI/CanvasInterface/PanelMenu PanelMenu.OnMainMenu", "call /UI/CanvasInterface/PanelQuestionMenu PanelQuestionMenu.onClickYes");
         Assert.Equal(new[] { "Players.dat" }, Directory.GetFiles(data, "*", SearchOption.AllDirectories).Select(Path.GetFileName));
 
-        errors += Harness.Run("call /MainMenu MainMenu.OnPlay");
+        Harness.Run("call /MainMenu MainMenu.OnPlay");
         Assert.Contains("/Canvas/IntroText: ", Harness.Show());
-        errors += Harness.Run("call /Canvas Intro.Finished") + Harness.Run("wait 1.2");
+        Harness.Run("call /Canvas Intro.Finished");
+        Harness.Run("wait 1.2");
         Assert.Contains(Line + Text(TranslateState.TutorialWelcome), Harness.Show());
-        Assert.DoesNotContain("error:", errors);
     }
 
     [Fact]
     public void SkipAsksNoBringsTheHintBackYesEndsItAndSaves()
     {
         string data = Directory.CreateTempSubdirectory("data").FullName;
-        string errors = NewGame(data: data) + Harness.Run(Next);
+        NewGame(data: data);
+        Harness.Run(Next);
         Assert.True(Interface.mPanelInfo.transform.Find("SkipTutorial").gameObject.activeSelf);
 
-        errors += Harness.Run(Skip);
+        Harness.Run(Skip);
         string show = Harness.Show();
         Assert.Contains("/UI/CanvasInterface/PanelSkipTutorial/Question: " + Text(TranslateState.SkipTutorial), show);
         Assert.DoesNotContain(Line, show);
 
-        errors += Harness.Run("call /UI/CanvasInterface/PanelSkipTutorial PanelSkipTutorial.OnNo");
+        Harness.Run("call /UI/CanvasInterface/PanelSkipTutorial PanelSkipTutorial.OnNo");
         show = Harness.Show();
         Assert.Contains(Line + Text(TranslateState.TutorialOfficeDescription), show);
         Assert.Contains(Hint + Text(TranslateState.TutorialContinueTapDesktop), show);
         Assert.DoesNotContain("/PanelSkipTutorial/", show);
 
-        errors += Harness.Run(Skip) + Harness.Run("call /UI/CanvasInterface/PanelSkipTutorial PanelSkipTutorial.OnYes");
+        Harness.Run(Skip);
+        Harness.Run("call /UI/CanvasInterface/PanelSkipTutorial PanelSkipTutorial.OnYes");
         Assert.False(Tutorial.mActive);
         show = Harness.Show();
         Assert.DoesNotContain("/PanelInfo/", show);
         Assert.DoesNotContain("/PanelSkipTutorial/", show);
         Assert.True(File.Exists(Path.Combine(data, "Main.dat")));
-        Assert.DoesNotContain("error:", errors);
     }
 
     [Fact]
