@@ -64,21 +64,15 @@ public static class Harness
     }
 
     /// <summary>
-    /// A car handed to the finished-order panel (view null) or, with that view, to the
-    /// finished-sale panel, as the missing gameplay would (DESIGN.md 7), and the panel closed as
-    /// the player does (order: 100 cash, 50 points); returns the output.
+    /// A car arrived through the world stand-in and finished, its panel closed as the player does:
+    /// a client order (100 cash, 50 points) or, with a car view, a sale; returns the output.
     /// </summary>
     public static string Finish(int[] view = null)
     {
-        Car car = new GameObject("Car").AddComponent<Car>();
-        car.mOrder = new CarOrder { mType = view == null ? OrderType.Client : OrderType.Sale, mCash = 100, mPoints = 50, mCarView = view ?? CarView.Create() };
-        if (view == null)
-            Interface.mPanelOrderFinished.Set(car);
-        else
-            Interface.mPanelSaleFinished.Set(car);
-        Panel panel = view == null ? Interface.mPanelOrderFinished : Interface.mPanelSaleFinished;
-        panel.Show();
-        return Run("call /UI/CanvasInterface/" + panel.name + " " + panel.GetType().Name + ".Hide");
+        string panel = view == null ? "PanelOrderFinished" : "PanelSaleFinished";
+        // The new car waits last: its number is the count before it arrives.
+        return Run("call /WorldService WorldService.CarArrives " + (view == null ? "client" : "sale") + " 100 50 0 0 " + string.Join(" ", view ?? CarView.Create()),
+            "call /WorldService WorldService.CarFinished " + Street.mCarsNew.Count, "call /UI/CanvasInterface/" + panel + " " + panel + ".Hide");
     }
 
     public static string Show()
