@@ -117,13 +117,17 @@ public static class Commands
     }
 
     /// <summary>
-    /// Prints every active Text of the scene as "PATH: text", one a line, in the order of the paths.
+    /// Prints every active Text of the scene as "PATH: text" and every active Button that is turned
+    /// off as "PATH: (off)", one a line, in the order of the paths.
     /// </summary>
     static void Show()
     {
         foreach ((string path, string text) in Object.FindObjectsOfType<Text>()
                      .Where(text => text.enabled && text.gameObject.activeInHierarchy)
                      .Select(text => (Engine.Path(text.gameObject), text.text))
+                     .Concat(Object.FindObjectsOfType<Button>()
+                         .Where(button => button.enabled && !button.interactable)
+                         .Select(button => (Engine.Path(button.gameObject), "(off)")))
                      .OrderBy(line => line.Item1, StringComparer.Ordinal))
             Console.WriteLine(path + ": " + (text ?? string.Empty).Replace("\n", "\\n"));
     }

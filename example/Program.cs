@@ -48,6 +48,9 @@ public static class Program
         string line;
         while (!Application.quitRequested && (line = Console.ReadLine()) != null)
             Console.Write(Commands.Run(line));
+        // The end of input closes the game as closing its window does.
+        if (!Application.quitRequested)
+            Engine.Quit();
         return 0;
     }
 }

@@ -68,8 +68,7 @@ public class Game : MonoBehaviour
         Interface.CheckShowDone();
 
         Interface.Init();
-        // The ad stand-in always has an ad ready.
-        Interface.SetAdvertising(true);
+        Interface.SetAdvertising(AdService.IsReady());
         // The platform's achievement ids and the connect buttons; a saved connection is renewed.
         UnityNative.Init();
         FacebookNative.Init();
@@ -101,6 +100,15 @@ public class Game : MonoBehaviour
         mTimer -= 1f;
         Interface.mPanelOfficeAdvertising.UpdateTime();
         Interface.ShowDone();
+    }
+
+    /// <summary>
+    /// The game is saved when it closes, except while the tutorial runs.
+    /// </summary>
+    private void OnApplicationQuit()
+    {
+        if (Player.CanSave())
+            Save();
     }
 
     public static void Save()

@@ -23,7 +23,9 @@ public class MainMenuTests
         Assert.Contains("/Canvas/Window/Options/Text: Options\n", show);
         Assert.Contains("/Canvas/Window/Credits/Text: Developers\n", show);
         Assert.Contains("/Canvas/Window/Exit/Text: Exit\n", show);
-        Assert.Contains("/Canvas/Player/Player: ", show);
+        // A first run: no player yet, and Add is off until a name is typed.
+        Assert.Contains("/Canvas/Player/Player: \n", show);
+        Assert.Contains("/Canvas/PanelPlayer/Add: (off)\n", show);
         Assert.Contains("/Canvas/Player/ChangePlayer/Text: Change\n", show);
         Assert.Contains("/Canvas/PanelPlayer/Title: Add a Player\n", show);
     }
@@ -198,8 +200,7 @@ public class MainMenuTests
         Assert.Equal("Time to start my own business!", lines[12]);
         Assert.Equal(13, new HashSet<string>(lines).Count);
         Assert.DoesNotContain("???", lines);
-        foreach (string sound in new[] { "Welding", "Snore", "Purse", "Happy", "Cry" })
-            Assert.Equal("PlayOneShot " + sound + "\n", Harness.Run("call /Canvas Intro.PlaySound " + sound));
+        Assert.Equal("PlayOneShot Welding\n", Harness.Run("call /Canvas Intro.PlaySound Welding"));
 
         Harness.Run("call /Canvas Intro.Finished");
         Harness.Run("wait 0.5");

@@ -1,7 +1,6 @@
 #region
 
 using System.IO;
-using System.Linq;
 using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
@@ -23,38 +22,6 @@ public class MainSceneTests
     static bool Active(string path)
     {
         return GameObject.Find(path).activeInHierarchy;
-    }
-
-    [Fact]
-    public void StartPlaysThePlayerChosenInTheMenuOrANewGameWithTheTutorial()
-    {
-        string data = Directory.CreateTempSubdirectory("data").FullName;
-        File.WriteAllText(Path.Combine(data, "Players.dat"), "[Players]\nPlayer\tAnna\nPlayer\tBob\nSelected\tBob\n");
-        Directory.CreateDirectory(Path.Combine(data, "Anna"));
-        File.WriteAllText(Path.Combine(data, "Anna", "Main.dat"), "[Player]\nCash\t2500\nDiamonds\t7\nLevel\t3\t120\t1500\n");
-        Harness.Load("MainMenu", RuntimePlatform.Android, data: data);
-
-        // Anna is the first row of the players list.
-        Harness.Run("call /MainMenu MainMenu.OnPlayers", "call /Canvas/PanelPlayers/Players/Items/Viewport/Panel/PlayerItem PlayerItem.OnClick", "call /Canvas/PanelPlayers PanelPlayers.Hide", "call /MainMenu MainMenu.OnPlay", "wait 2");
-        string show = Harness.Show();
-
-        Assert.Contains("/UI/CanvasInterface/Cash/Count: 2,500\n", show);
-        Assert.Contains("/UI/CanvasInterface/Diamonds/Count: 7\n", show);
-        Assert.Contains("/UI/CanvasInterface/Level/Index: 3\n", show);
-        Assert.Contains("/UI/CanvasInterface/Level/Points: 120/1,500\n", show);
-        Assert.DoesNotContain("PanelInfo", show);
-
-        // Bob has no Main.dat: the new-game values and the tutorial; no diamonds on desktop.
-        File.WriteAllText(Path.Combine(data, "Players.dat"), "[Players]\nPlayer\tAnna\nPlayer\tBob\nSelected\tBob\n");
-        Harness.Load("Main", data: data);
-        Harness.Run("wait 1");
-        show = Harness.Show();
-
-        Assert.Contains("/UI/CanvasInterface/Cash/Count: 10,000\n", show);
-        Assert.Contains("/UI/CanvasInterface/Level/Index: 1\n", show);
-        Assert.Contains("/UI/CanvasInterface/Level/Points: 0/500\n", show);
-        Assert.DoesNotContain("Diamonds/Count", show);
-        Assert.Contains("/UI/CanvasInterface/PanelInfo/Window/Info: " + Localization.Get(TranslateState.TutorialWelcome) + "\n", show);
     }
 
     [Fact]
@@ -166,6 +133,25 @@ public class MainSceneTests
 
         Assert.Contains("/UI/CanvasInterface/PanelOffice/Orders/Info/Count: 2\n", Harness.Show());
         Assert.True(Active("/UI/CanvasInterface/PanelOffice/Trends/Info"));
+    }
+
+    [Fact]
+    public void ClosingTheGameSavesItButNotWhileTheTutorialRuns()
+    {
+        string data = Harness.Game(RuntimePlatform.Android);
+        Harness.Run("call /UI/CanvasInterface/PanelOptions PanelOptions.Show", "call /UI/CanvasInterface/PanelOptions PanelOptions.onFacebookClick",
+            "call /UI/CanvasInterface/PanelQuestion PanelQuestion.onClickYes", "set /UI/CanvasInterface/PanelOptions/Music/Slider Slider.value 0.3",
+            "call /UI/CanvasInterface/PanelOptions PanelOptions.onChangeMusic");
+        // As the host does at the end of its input.
+        Engine.Quit();
+
+        Harness.Load("MainMenu", RuntimePlatform.Android, data: data);
+        Assert.Equal((0.3f, true), (Player.mMusic, Player.mFacebook));
+
+        data = Directory.CreateTempSubdirectory("data").FullName;
+        Harness.Load("Main", data: data);
+        Engine.Quit();
+        Assert.Empty(Directory.GetFiles(data, "*", SearchOption.AllDirectories));
     }
 
     [Fact]

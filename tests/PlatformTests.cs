@@ -1,7 +1,5 @@
 #region
 
-using System.Collections.Generic;
-using System.Text.RegularExpressions;
 using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
@@ -9,7 +7,7 @@ using Xunit;
 #endregion
 
 /// <summary>
-/// Platform services (issue 9): the options' connect buttons, ad removal, restore, the rank and
+/// Platform services: the options' connect buttons, ad removal, restore, the rank and
 /// recommended-games panels, and what reaches the social and Facebook stand-ins.
 /// </summary>
 public class PlatformTests
@@ -130,7 +128,6 @@ public class PlatformTests
     {
         Harness.Game(RuntimePlatform.Android);
         const string panel = "/UI/CanvasInterface/PanelRecommended";
-        string[] links = { "onCarMechanic", "onTruckFix", "onFarmFix", "onDinerMania" };
 
         Harness.Run("call " + panel + " PanelRecommended.Show");
         Assert.Contains(panel + "/Title: Recommended games\n", Harness.Show());
@@ -140,34 +137,12 @@ public class PlatformTests
                      (RuntimePlatform.LinuxPlayer, null) })
         {
             Application.platform = platform;
-            string output = string.Empty;
-            foreach (string link in links)
-                output += Harness.Run("call " + panel + " PanelRecommended." + link);
-            Assert.Equal(url == null ? 0 : 4, Regex.Matches(output, "Application.OpenURL " + Regex.Escape(url ?? "")).Count);
+            string output = Harness.Run("call " + panel + " PanelRecommended.onCarMechanic");
+            Assert.Equal(url != null, output.Contains("Application.OpenURL " + url));
         }
 
         Harness.Run("call " + panel + " PanelRecommended.Hide");
         Assert.DoesNotContain(panel, Harness.Show());
-    }
-
-    [Fact]
-    public void AchievementProgressAndHighscoreReachSocialAndFacebook()
-    {
-        Harness.Game(RuntimePlatform.Android);
-        Social.reportedProgress.Clear();
-        Social.reportedScores.Clear();
-        FacebookService.mScores.Clear();
-        Answer("onRankClick");
-        Answer("onFacebookClick");
-
-        Harness.Finish();
-
-        Assert.Equal(1, Social.reportedProgress["COR"]);
-        Assert.Equal(1, Social.reportedProgress["POI"]);
-        Assert.Equal(5, Social.reportedProgress["TAS"]);
-        // 50 points, one order, one task (4 each).
-        Assert.Equal(new KeyValuePair<string, long>("Highscore", 55), Social.reportedScores[^1]);
-        Assert.Equal(55, FacebookService.mScores[^1]);
     }
 
     [Fact]

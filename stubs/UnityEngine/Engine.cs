@@ -175,8 +175,8 @@ namespace UnityEngine
             method?.Invoke(behaviour, BindingFlags.DoNotWrapExceptions, null, null, null);
         }
 
-        /// <summary>OnApplicationQuit of every awake behaviour that has one.</summary>
-        internal static void Quit()
+        /// <summary>OnApplicationQuit of every awake behaviour that has one, as when the game closes.</summary>
+        public static void Quit()
         {
             foreach (MonoBehaviour behaviour in mBehaviours.ToArray())
                 if (behaviour && behaviour.mAwake)
