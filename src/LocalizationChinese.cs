@@ -12,25 +12,25 @@ public class LocalizationChinese : Localization
 		// global
 		mText[1] = "管理你的汽车服务，油漆车间，洗车场和改装车。";
 		// The first part uses = so the "???" default is replaced. The following parts append with
-		// += in display order and carry no separators between sentences.
+		// += in display order, each starting on its own line.
 		mText[2] = "你爱车吗？你喜欢养车吗？";
-		mText[2] += "洗车，上蜡，变换颜色车，修理—满足客人的需要！";
+		mText[2] += "\n洗车，上蜡，变换颜色车，修理—满足客人的需要！";
 		// Car brand names stay in Latin script and must match the names used in the licence lines
 		// and the tutorial text.
-		mText[2] += "买二手车，把它修理好后卖掉。";
-		mText[2] += "你想赚更多吗？观察趋势，在最畅销前把汽车重点强化一下。";
-		mText[2] += "新的扰流板？特别涂漆或改装发动机？";
-		mText[2] += "在Car Mechanic Manager， 一切都是可能的！";
-		mText[2] += "游戏的特点：";
-		mText[2] += "—8种类型的汽车";
-		mText[2] += "—5种建筑物";
-		mText[2] += "—14种维修服务";
-		mText[2] += "—40个等级的优化";
-		mText[2] += "—37项特别任务执行";
-		mText[2] += "—变化的趋势系统";
-		mText[2] += "—超过百万辆汽车主视觉";
-		mText[2] += "—公司无限扩张";
-		mText[2] += "—购买广告牌和租用广告空间";
+		mText[2] += "\n买二手车，把它修理好后卖掉。";
+		mText[2] += "\n你想赚更多吗？观察趋势，在最畅销前把汽车重点强化一下。";
+		mText[2] += "\n新的扰流板？特别涂漆或改装发动机？";
+		mText[2] += "\n在Car Mechanic Manager， 一切都是可能的！";
+		mText[2] += "\n游戏的特点：";
+		mText[2] += "\n—8种类型的汽车";
+		mText[2] += "\n—5种建筑物";
+		mText[2] += "\n—14种维修服务";
+		mText[2] += "\n—40个等级的优化";
+		mText[2] += "\n—37项特别任务执行";
+		mText[2] += "\n—变化的趋势系统";
+		mText[2] += "\n—超过百万辆汽车主视觉";
+		mText[2] += "\n—公司无限扩张";
+		mText[2] += "\n—购买广告牌和租用广告空间";
 		mText[3] = "汽车，修理，车间，改装车，油漆车间，翻新，机械师，模拟器，修好，经理";
 		mText[4] = "正在加载中...";
 		// The value follows a literal dollar sign, so 1500 gives "出价：$1500".

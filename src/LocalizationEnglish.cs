@@ -26,21 +26,21 @@ public class LocalizationEnglish : Localization
 		// entry 2 instead of doubling it. The lines below append to this same entry in the order
 		// shown.
 		mText[ 2] = "Do you love cars? Do you like to take care of them?";
-		mText[ 2]+= "Washing, cleaning, waxing, colour change, repairs–fulfill all the wishes of your customers!";
-		mText[ 2]+= "Buy used cars, repair and sell them.";
-		mText[ 2]+= "Do you want to earn more? Stay up-to-date with current trends and pimp the cars before selling them.";
-		mText[ 2]+= "New spoilers? Special paint? Or maybe engine tuning?";
-		mText[ 2]+= "In Car Mechanic Manager, all of this is possible!";
-		mText[ 2]+= "Game features:";
-		mText[ 2]+= "– 8 types of cars";
-		mText[ 2]+= "– 5 types of buildings";
-		mText[ 2]+= "– 14 kinds of services";
-		mText[ 2]+= "– 40 levels of upgrades";
-		mText[ 2]+= "– 37 special tasks to complete";
-		mText[ 2]+= "– a system of changing trends";
-		mText[ 2]+= "– more than a million visual combinations of cars";
-		mText[ 2]+= "– unlimited expansion of the company";
-		mText[ 2]+= "– purchase of billboards and lease of advertising space";
+		mText[ 2]+= "\nWashing, cleaning, waxing, colour change, repairs–fulfill all the wishes of your customers!";
+		mText[ 2]+= "\nBuy used cars, repair and sell them.";
+		mText[ 2]+= "\nDo you want to earn more? Stay up-to-date with current trends and pimp the cars before selling them.";
+		mText[ 2]+= "\nNew spoilers? Special paint? Or maybe engine tuning?";
+		mText[ 2]+= "\nIn Car Mechanic Manager, all of this is possible!";
+		mText[ 2]+= "\nGame features:";
+		mText[ 2]+= "\n– 8 types of cars";
+		mText[ 2]+= "\n– 5 types of buildings";
+		mText[ 2]+= "\n– 14 kinds of services";
+		mText[ 2]+= "\n– 40 levels of upgrades";
+		mText[ 2]+= "\n– 37 special tasks to complete";
+		mText[ 2]+= "\n– a system of changing trends";
+		mText[ 2]+= "\n– more than a million visual combinations of cars";
+		mText[ 2]+= "\n– unlimited expansion of the company";
+		mText[ 2]+= "\n– purchase of billboards and lease of advertising space";
 		// One string holding comma-separated keywords, not a list of separate entries.
 		mText[ 3] = "cars, repair, workshop, tuning, paint, mechanic, simulator, fix it, manager";
 		mText[ 4] = "Loading...";

@@ -21,23 +21,22 @@ public class LocalizationFrench : Localization
 		// This plain assignment must come before the += lines below. It resets the entry, so a
 		// second call to Prepare rebuilds the description instead of appending it twice.
 		mText[2] = "Tu aimes les voitures? Tu aimes en prendre soin?";
-		// Each += appends its piece as it stands, with no separator. Any space or line break
-		// between sentences has to be inside the strings themselves.
-		mText[2] += "Lavage, nettoyage, cirage, changement de peinture, réparations: satisfais tous les désirs de tes clients!";
-		mText[2] += "Achète des voitures d'occasion, répare-les pour les revendre ensuite.";
-		mText[2] += "Tu veux gagner plus? Suis les Tendances et pimpe les voitures avant de les revendre.";
-		mText[2] += "Nouveaux spoilers? Peinture spéciale? Ou peut-être la personnalisation du moteur?";
-		mText[2] += "Avec Car Mechanic Manager tout ça devient possible!";
-		mText[2] += "Caractéristiques du jeu:";
-		mText[2] += "- 8 modèles de voitures";
-		mText[2] += "- 5 types de bâtiments";
-		mText[2] += "- 14 types de services";
-		mText[2] += "- 40 niveaux d'amélioration";
-		mText[2] += "- 37 Missions spéciales à réaliser";
-		mText[2] += "- système des Tendances changeantes";
-		mText[2] += "- plus d'un million de combinaisons visuelles des voitures";
-		mText[2] += "- possibilités illimitées du développement de ton entreprise";
-		mText[2] += "- achat de panneaux d'affichage et location d'espaces publicitaires";
+		// Each += appends its piece as it stands, so each piece begins with its own line break.
+		mText[2] += "\nLavage, nettoyage, cirage, changement de peinture, réparations: satisfais tous les désirs de tes clients!";
+		mText[2] += "\nAchète des voitures d'occasion, répare-les pour les revendre ensuite.";
+		mText[2] += "\nTu veux gagner plus? Suis les Tendances et pimpe les voitures avant de les revendre.";
+		mText[2] += "\nNouveaux spoilers? Peinture spéciale? Ou peut-être la personnalisation du moteur?";
+		mText[2] += "\nAvec Car Mechanic Manager tout ça devient possible!";
+		mText[2] += "\nCaractéristiques du jeu:";
+		mText[2] += "\n- 8 modèles de voitures";
+		mText[2] += "\n- 5 types de bâtiments";
+		mText[2] += "\n- 14 types de services";
+		mText[2] += "\n- 40 niveaux d'amélioration";
+		mText[2] += "\n- 37 Missions spéciales à réaliser";
+		mText[2] += "\n- système des Tendances changeantes";
+		mText[2] += "\n- plus d'un million de combinaisons visuelles des voitures";
+		mText[2] += "\n- possibilités illimitées du développement de ton entreprise";
+		mText[2] += "\n- achat de panneaux d'affichage et location d'espaces publicitaires";
 		mText[3] = "voitures, réparation, garage, personnalisation, cabine de peinture, rénovation, mécanicien, simulate";
 		mText[4] = "Téléchargement";
 		// %v marks where a value is inserted when the text is shown, so it must be kept unchanged
@@ -274,7 +273,7 @@ public class LocalizationFrench : Localization
 		mText[218] = "Vends la voiture";
 		mText[219] = "On a vendu la voiture: %v";
 		mText[220] = "Vends la voiture avec la Tendance 100%";
-		mText[221] = "Vends la voiture avec la Tendance 100%: %v";
+		mText[221] = "On a vendu la voiture avec la Tendance 100%: %v";
 		mText[222] = "Répare les Roues";
 		// Each advertisement name is followed by its completed text.
 		mText[223] = "On a réparé les Roues: %v";

@@ -21,24 +21,22 @@ public class LocalizationGerman : Localization
 		// This = must come before the appends below. It resets slot 2, so text left there by an
 		// earlier language or an earlier call is replaced, not extended.
 		mText[2] = "Liebst du Autos? Beschäftigst du dich gerne damit?";
-		// Appending adds nothing between pieces, so "damit?" and "Waschen" join as
-		// "damit?Waschen". Any space or line break wanted between sentences has to be written
-		// inside the strings themselves.
-		mText[2] += "Waschen, Putzen, Einwachsen, Änderung der Lackfarbe, Reparaturen – erfülle alle Wünsche der Kunden!";
-		mText[2] += "Kauf gebrauchte Autos, repariere sie und verkaufe.";
-		mText[2] += "Willst du mehr verdienen? Folge den Trends und tune Autos vor dem Verkauf.";
-		mText[2] += "Neuer Spoiler? Spezielles Lackieren? Oder Motortuning?";
-		mText[2] += "Im Car Mechanic Manager ist  all dies möglich!";		
-		mText[2] += "Eigenschaften des Spiels:";
-		mText[2] += "- 8 Autotypen";
-		mText[2] += "- 5 Gebäudearten";
-		mText[2] += "- 14 Dienstleistungsarten";
-		mText[2] += "- 40 Tuningstufen";
-		mText[2] += "- 37 spezielle Aufgaben";
-		mText[2] += "- ein System der sich ändernden Trends";
-		mText[2] += "- über ein Million visuelle Autokombinationen";
-		mText[2] += "- unbegrenzte Möglichkeit des Firmenausbaus";
-		mText[2] += "- Kauf von Billboards und Vermieten von Werbeflächen";
+		// Appending adds nothing between pieces, so each piece begins with its own line break.
+		mText[2] += "\nWaschen, Putzen, Einwachsen, Änderung der Lackfarbe, Reparaturen – erfülle alle Wünsche der Kunden!";
+		mText[2] += "\nKauf gebrauchte Autos, repariere sie und verkaufe.";
+		mText[2] += "\nWillst du mehr verdienen? Folge den Trends und tune Autos vor dem Verkauf.";
+		mText[2] += "\nNeuer Spoiler? Spezielles Lackieren? Oder Motortuning?";
+		mText[2] += "\nIm Car Mechanic Manager ist  all dies möglich!";		
+		mText[2] += "\nEigenschaften des Spiels:";
+		mText[2] += "\n- 8 Autotypen";
+		mText[2] += "\n- 5 Gebäudearten";
+		mText[2] += "\n- 14 Dienstleistungsarten";
+		mText[2] += "\n- 40 Tuningstufen";
+		mText[2] += "\n- 37 spezielle Aufgaben";
+		mText[2] += "\n- ein System der sich ändernden Trends";
+		mText[2] += "\n- über ein Million visuelle Autokombinationen";
+		mText[2] += "\n- unbegrenzte Möglichkeit des Firmenausbaus";
+		mText[2] += "\n- Kauf von Billboards und Vermieten von Werbeflächen";
 		// One string holding a comma-separated word list; the commas are part of the text.
 		mText[3] = "Autos, Reparatur, Werkstatt, Tuning, Renovierung, Mechaniker, Simulator, fix it, Manager";
 		mText[4] = "Wird geladen…";
@@ -243,7 +241,7 @@ public class LocalizationGerman : Localization
 		mText[179] = "Die Lackererei gekauft";
 		mText[180] = "Kauf das Tuning";
 		mText[181] = "Das Tuning gekauft";
-		mText[182] = "Kauf den Service in der Werkstatt:";
+		mText[182] = "Kauf den Service in der Werkstatt: Fahrgestell";
 		mText[183] = "Service in der Werkstatt wurde gekauft: Fahrgestell"; 
 		mText[184] = "Kauf den Service in der Werkstatt: Motor";
 		mText[185] = "Service in der Werkstatt wurde gekauft: Motor"; 

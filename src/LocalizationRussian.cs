@@ -20,29 +20,28 @@ public class LocalizationRussian : Localization
         // first write to key 2, because a plain assignment placed after the appends would discard
         // them.
         mText[2] = "Любишь автомобили? Любишь ими заниматься?";
-        // Each += adds its piece directly after the previous one, with no space or newline in
-        // between. Any visible break between sentences or list items has to be inside the piece
-        // itself.
-        mText[2] += "Мойка, чистка, вощение, изменение цвета лакировки, починки - выполняй все пожелания клиентов!";
-        mText[2] += "Покупай подержанные автомобили, чини их и продавай.";
-        mText[2] += "Ты хочешь заработать больше денег? Следи за Трендами и обнови автомобили перед продажей.";
-        mText[2] += "Новые спойлеры? Специальная окраска? Или тюнинг двигателя?";
+        // Each += adds its piece directly after the previous one, so each piece begins with its
+        // own line break.
+        mText[2] += "\nМойка, чистка, вощение, изменение цвета лакировки, починки - выполняй все пожелания клиентов!";
+        mText[2] += "\nПокупай подержанные автомобили, чини их и продавай.";
+        mText[2] += "\nТы хочешь заработать больше денег? Следи за Трендами и обнови автомобили перед продажей.";
+        mText[2] += "\nНовые спойлеры? Специальная окраска? Или тюнинг двигателя?";
         // Text only. The counts in the store description are written into the text and do not
         // follow from any value in the code.
-        mText[2] += "В Car Mechanic Manager это возможно!";
+        mText[2] += "\nВ Car Mechanic Manager это возможно!";
         // Same text as key 20, but a separate key. Both numbers are looked up on their own, so
         // neither may be removed or merged. The same applies to 7 and 74, 13 and 75, 51 and 64,
         // 127 and 342.
-        mText[2] += "Качества игры:";
-        mText[2] += "8 типов автомобилей";
-        mText[2] += "- 5 видов зданий";
-        mText[2] += "- 14 видов услуг";
-        mText[2] += "- 40 уровней улучшений";
-        mText[2] += "- 37 специальных Задач для выполнения";
-        mText[2] += "- система меняющихся Трендов";
-        mText[2] += "- более миллиона комбинаций визуальных автомобилей";
-        mText[2] += "- неограниченная возможность развития компании";
-        mText[2] += "- покупка билбордов и наем рекламных площадей";
+        mText[2] += "\nКачества игры:";
+        mText[2] += "\n8 типов автомобилей";
+        mText[2] += "\n- 5 видов зданий";
+        mText[2] += "\n- 14 видов услуг";
+        mText[2] += "\n- 40 уровней улучшений";
+        mText[2] += "\n- 37 специальных Задач для выполнения";
+        mText[2] += "\n- система меняющихся Трендов";
+        mText[2] += "\n- более миллиона комбинаций визуальных автомобилей";
+        mText[2] += "\n- неограниченная возможность развития компании";
+        mText[2] += "\n- покупка билбордов и наем рекламных площадей";
 
         // One comma-separated keyword string, kept as a single entry and not split into several
         // keys.

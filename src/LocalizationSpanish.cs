@@ -27,26 +27,25 @@ public class LocalizationSpanish : Localization {
 		// This line must keep "=" rather than "+=". It resets the slot, so calling Prepare again
 		// rebuilds the description instead of doubling it.
 		mText [002] = "¿Eres un apasionado de los coches? ¿Te gusta tunearlos?";
-		// Each piece is joined directly to the one before, with no space or newline added. The
-		// sentences and the feature list below run together unless a piece includes its own
-		// separator.
-		mText [002] += "Lávalos, dales cera, cámbiales la pintura, y repáralos. ¡Cumple los deseos de tus clientes!";
-		mText [002] += "Compra coches viejos, repáralos y véndelos.";
-		mText [002] += "¿Quieres ganar más dinero? Entérate de las tendencias más actuales y tunea los coches antes de venderlos.";
-		mText [002] += "¿Alerones nuevos? ¿Pntura especial? ¿Le cambiamos el motor?";
-		mText [002] += "¡En Car Mechanic Manager puedes hacer eso y mucho más!";
-		mText [002] += "Características del juego:";
+		// Each piece is joined directly to the one before, with no space or newline added, so
+		// each piece begins with its own line break.
+		mText [002] += "\nLávalos, dales cera, cámbiales la pintura, y repáralos. ¡Cumple los deseos de tus clientes!";
+		mText [002] += "\nCompra coches viejos, repáralos y véndelos.";
+		mText [002] += "\n¿Quieres ganar más dinero? Entérate de las tendencias más actuales y tunea los coches antes de venderlos.";
+		mText [002] += "\n¿Alerones nuevos? ¿Pntura especial? ¿Le cambiamos el motor?";
+		mText [002] += "\n¡En Car Mechanic Manager puedes hacer eso y mucho más!";
+		mText [002] += "\nCaracterísticas del juego:";
 		// The counts in this list are fixed text. They do not change if the number of cars,
 		// buildings or services in the game changes.
-		mText [002] += "- 8 tipos de coches";
-		mText [002] += "- 5 tipos de edificios";
-		mText [002] += "- 14 clases de servicios";
-		mText [002] += "- 40 niveles de mejoras";
-		mText [002] += "- 37 tareas especiales";
-		mText [002] += "- Sistema de cambio de tendencias";
-		mText [002] += "- Más de un millón de combinaciones posibles";
-		mText [002] += "- Ampliacion de la empresa sin límites";
-		mText [002] += "- Compra y alquiler de vallas publicitarias";
+		mText [002] += "\n- 8 tipos de coches";
+		mText [002] += "\n- 5 tipos de edificios";
+		mText [002] += "\n- 14 clases de servicios";
+		mText [002] += "\n- 40 niveles de mejoras";
+		mText [002] += "\n- 37 tareas especiales";
+		mText [002] += "\n- Sistema de cambio de tendencias";
+		mText [002] += "\n- Más de un millón de combinaciones posibles";
+		mText [002] += "\n- Ampliacion de la empresa sin límites";
+		mText [002] += "\n- Compra y alquiler de vallas publicitarias";
 		// All the keywords sit in one comma-separated string, not one slot each.
 		mText [003] = "coches, reparación, taller, tuning, pintura, reparación, mecánico, simulador, repararlo, el propieta";
 		// The ellipsis here is a single character, and the table uses accented letters, ñ, ¿ and ¡

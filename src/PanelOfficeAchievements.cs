@@ -55,8 +55,9 @@ public class PanelOfficeAchievements : Panel
         // width of 200: items 1 and 2 at x 0, item 3 at x 220 on top.
         item.localPosition = new Vector3((mItems.childCount - 1) / 2 * (item.sizeDelta.x + 20), (mItems.childCount % 2 == 0) ? (-item.sizeDelta.y * 0.5f - 10) : (item.sizeDelta.y * 0.5f + 10), 0);
         item.localScale = Vector3.one;
-        // Content width is childCount / 2 columns of width + 20; four items of width 200 give 440.
-        mRectItems.sizeDelta = new Vector2(mItems.childCount / 2 * (item.sizeDelta.x + 20), mRectItems.sizeDelta.y);
+        // Content width is (childCount + 1) / 2 columns of width + 20; three or four items of width
+        // 200 give 440.
+        mRectItems.sizeDelta = new Vector2((mItems.childCount + 1) / 2 * (item.sizeDelta.x + 20), mRectItems.sizeDelta.y);
     }
 
     public override void Hide()

@@ -86,15 +86,14 @@ public class PanelOfficeBuy : Panel
     }
 
     /// <summary>
-    /// Counts every BuyData.mList entry the player can afford at their level, reading the list
-    /// rather than mItems.
+    /// Counts the offers in the list that the player can afford at their level.
     /// </summary>
     public void SetBuyCount()
     {
         int count = 0;
-        foreach (BuyData data in BuyData.mList)
+        foreach (BuyItem item in mItems)
         {
-            if (Player.mCash >= data.mCash && Player.mLevel >= data.mLevel)
+            if (Player.mCash >= item.mBuy.mCash && Player.mLevel >= item.mBuy.mLevel)
             {
                 count++;
             }

@@ -49,7 +49,8 @@ public class PanelOrderFinished : Panel
         mCash.text = Helper.ToCash(mCar.mOrder.mCash);
         mPoints.text = mCar.mOrder.mPoints.ToString();
 
-        // Only Client orders set the client view.
+        // Only Client orders set and show the client view; the panel is reused between orders.
+        mClient.gameObject.SetActive(car.mOrder.mType == OrderType.Client);
         if (car.mOrder.mType == OrderType.Client)
             mClient.Set(mCar.mOrder.mClientView);
 
