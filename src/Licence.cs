@@ -59,8 +59,8 @@ public class Licence
     /// </summary>
     public static void Load()
     {
-        foreach (LicenceData ss in LicenceData.mList)
-            mList.Add(new Licence(ss));
+        foreach (LicenceData data in LicenceData.mList)
+            mList.Add(new Licence(data));
 
         Data.Load("Licences.dat");
 

@@ -99,23 +99,23 @@ public class PanelBuilding : Panel
         mCharacterIcon.rectTransform.anchoredPosition = new Vector2(30f, -10f);
 
         // The first item sits at x = 100, and each next item is placed after the previous width
-        // plus a 10 px gap. With two 80 px items, they sit at 100 and 190, mWidth ends at 280, and
+        // plus a 10 px gap. With two 80 px items, they sit at 100 and 190, width ends at 280, and
         // the panel is 240 wide.
-        int mWidth = 100;
-        int mNoPad = 40;
+        int width = 100;
+        int noPad = 40;
         RectTransform rect = null;
         foreach (BuildingService item in mBuilding.mServices)
         {
             GameObject obj = PoolManager.CreateBuildingService(mItems);
             rect = obj.GetComponent<RectTransform>();
-            rect.localPosition = new Vector3((float)mWidth, -10f, 0f);
+            rect.localPosition = new Vector3(width, -10f, 0f);
             rect.localScale = Vector3.one;
-            mWidth += (int)rect.sizeDelta.x + 10;
-            BuildingServiceItem tmpitem = obj.GetComponent<BuildingServiceItem>();
-            tmpitem.Set(mBuilding, item);
-            mServices.Add(tmpitem);
+            width += (int)rect.sizeDelta.x + 10;
+            BuildingServiceItem serviceItem = obj.GetComponent<BuildingServiceItem>();
+            serviceItem.Set(mBuilding, item);
+            mServices.Add(serviceItem);
         }
-        mRect.sizeDelta = new Vector2(mWidth - mNoPad, mRect.sizeDelta.y);
+        mRect.sizeDelta = new Vector2(width - noPad, mRect.sizeDelta.y);
         SetData();
     }
 

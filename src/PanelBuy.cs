@@ -43,8 +43,8 @@ public class PanelBuy : Panel
         if (Helper.IsDesktop())
         {
             transform.Find("Diamonds").gameObject.SetActive(false);
-            RectTransform mMainCash = transform.Find("Cash").GetComponent<RectTransform>();
-            mMainCash.transform.localPosition = new Vector3(0, mMainCash.transform.localPosition.y, 0);
+            RectTransform mainCash = transform.Find("Cash").GetComponent<RectTransform>();
+            mainCash.localPosition = new Vector3(0, mainCash.localPosition.y, 0);
         }
     }
 

@@ -21,7 +21,7 @@ public class PanelBuyCar : Panel {
 
     public override void Awake() {
         base.Awake();
-        mCarLocator = transform.Find("Car").transform;
+        mCarLocator = transform.Find("Car");
         mCash = transform.Find("Cash/Main/Text").gameObject.GetComponent<Text>();
         mDiamonds = transform.Find("Diamonds/Main/Text").gameObject.GetComponent<Text>();
         mTitle = transform.Find("Title").GetComponent<Text>();
@@ -31,8 +31,8 @@ public class PanelBuyCar : Panel {
 
         if (Helper.IsDesktop()) {
             transform.Find("Diamonds").gameObject.SetActive(false);
-            RectTransform mMainCash = transform.Find("Cash").GetComponent<RectTransform>();
-            mMainCash.transform.localPosition = new Vector3(0, mMainCash.transform.localPosition.y, 0);
+            RectTransform mainCash = transform.Find("Cash").GetComponent<RectTransform>();
+            mainCash.localPosition = new Vector3(0, mainCash.localPosition.y, 0);
         }
     }
 
@@ -54,11 +54,11 @@ public class PanelBuyCar : Panel {
             PoolManager.DestroyCarUI(mCarLocator.GetChild(0).gameObject);
         }
 
-        GameObject mCarObject = PoolManager.CreateCarUI(order.mCarView[(int)CarElements.CarType] + 1, mCarLocator);
+        GameObject carObject = PoolManager.CreateCarUI(order.mCarView[(int)CarElements.CarType] + 1, mCarLocator);
         // The model is created from the car-type element, and CarView then applies the rest of the
         // order's appearance.
-        mCarObject.GetComponent<CarView>().Set(order.mCarView);
-        mCarObject.transform.localScale = Vector3.one;
+        carObject.GetComponent<CarView>().Set(order.mCarView);
+        carObject.transform.localScale = Vector3.one;
 
         mName.text = Localization.Get(Licence.GetName((CarState)order.mCarView[(int)CarElements.CarType]));
         mCash.text = Helper.ToNumber(order.mCash);

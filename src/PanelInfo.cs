@@ -137,21 +137,21 @@ public class PanelInfo : Panel
     public void OnBreakTutorial()
     {
         Interface.SetBlackScreen(true);
-        Interface.mPanelSkipTutorial.Set(Localization.Get(TranslateState.SkipTutorial), onOnBreakTutorialYes, onOnBreakTutorialNo);
+        Interface.mPanelSkipTutorial.Set(Localization.Get(TranslateState.SkipTutorial), onBreakTutorialYes, onBreakTutorialNo);
         Interface.mPanelSkipTutorial.Show();
         // This deactivates directly instead of animating; No reactivates it, and Yes leaves it
         // off.
         gameObject.SetActive(false);
     }
 
-    void onOnBreakTutorialYes()
+    void onBreakTutorialYes()
     {
         Interface.SetBlackScreen(false);
         Interface.mPanelSkipTutorial.Hide();
         Tutorial.Break();
     }
 
-    void onOnBreakTutorialNo()
+    void onBreakTutorialNo()
     {
         gameObject.SetActive(true);
         Interface.SetBlackScreen(false);

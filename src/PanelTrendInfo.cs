@@ -9,16 +9,16 @@ public class PanelTrendInfo : Panel {
 	Text mInfo;
 
 	Text mTitle;
-	Transform mItem;
-	RectTransform mRectItem;
+	Transform mPanel;
+	RectTransform mRectPanel;
 	int[] mTrend;
 	
 	public override void Awake () {
 		base.Awake ();
 
 		mTitle = transform.Find("Title").GetComponent<Text>();
-		mItem = transform.Find ("Items/Viewport/Panel");
-		mRectItem = mItem.GetComponent<RectTransform>();
+		mPanel = transform.Find ("Items/Viewport/Panel");
+		mRectPanel = mPanel.GetComponent<RectTransform>();
 		mInfo = transform.Find("Info").GetComponent<Text>();
 	}
 
@@ -64,7 +64,7 @@ public class PanelTrendInfo : Panel {
 			mCorrect ++;
 		}
 
-		GameObject go = PoolManager.CreateTrendInfoItem (mItem);
+		GameObject go = PoolManager.CreateTrendInfoItem (mPanel);
 		TrendInfoItem item = go.GetComponent<TrendInfoItem>();
 		item.Set (correctedItem, correctedColor);
 		mItems.Add (item);
@@ -73,9 +73,9 @@ public class PanelTrendInfo : Panel {
 		// Rows are placed left to right with a 20-unit gap, based on the child count after
 		// parenting. Example: the third row of width 100 sits at x=240, and the content width
 		// becomes 360.
-		rect.localPosition = new Vector3((mItem.childCount - 1) * (rect.sizeDelta.x + 20f), 0f, 0f);
+		rect.localPosition = new Vector3((mPanel.childCount - 1) * (rect.sizeDelta.x + 20f), 0f, 0f);
 		rect.localScale = Vector3.one;
-		mRectItem.sizeDelta = new Vector2(mItem.childCount * (rect.sizeDelta.x + 20f), mRectItem.sizeDelta.y);
+		mRectPanel.sizeDelta = new Vector2(mPanel.childCount * (rect.sizeDelta.x + 20f), mRectPanel.sizeDelta.y);
 		
 		Image subject = go.transform.Find("Item").GetComponent<Image>();
 		subject.rectTransform.sizeDelta = icon.rect.size;
