@@ -34,8 +34,8 @@ public class Intro : MonoBehaviour
         mText.text = string.Empty;
 
         // mState is passed to Localization.Get and then incremented, so the intro lines must use
-        // consecutive keys starting at 329.
-        mState = 329;
+        // consecutive keys starting at IntroText1.
+        mState = (int)TranslateState.IntroText1;
 
         mAudio = GameObject.Find("Sound").GetComponent<AudioSource>();
         mWelding = Resources.Load<AudioClip>("Music/SoundsIntro/Welding");

@@ -41,10 +41,9 @@ public class Localization
 
 	private static void Prepare(UnityEngine.SystemLanguage language)
 	{
-		// Holds indices 0 to 417. Every TranslateState cast must fall in this range, and the loop
-		// bound below must change with the array size.
-		mText = new string[418];
-		for (int i = 0; i < 418; i++)
+		// Holds one line per key below Count. Every TranslateState cast must fall in this range.
+		mText = new string[(int)TranslateState.Count];
+		for (int i = 0; i < (int)TranslateState.Count; i++)
 		{
 			// Any line the chosen language leaves unset shows as "???" rather than null.
 			mText[i] = "???";

@@ -66,9 +66,9 @@ public class PanelOrderFinished : Panel
             mIconVip.gameObject.SetActive(false);
         }
 
-        // mCarView[0] picks the UI car prefab and is passed plus one, so 2 gives 3. The whole
+        // The car type picks the UI car prefab and is passed plus one, so 2 gives 3. The whole
         // array then configures the spawned view.
-        GameObject obj = PoolManager.CreateCarUI(mCar.mOrder.mCarView[0] + 1, mCarLocator);
+        GameObject obj = PoolManager.CreateCarUI(mCar.mOrder.mCarView[(int)CarElements.CarType] + 1, mCarLocator);
         mCarView = obj.GetComponent<CarView>();
         mCarView.transform.localScale = Vector3.one;
         mCarView.Set(mCar.mOrder.mCarView);

@@ -50,9 +50,9 @@ public class PanelSaleFinished : Panel {
 
 		mCar = car;
 
-		// The pooled prefab is chosen by the first car view entry plus one. CarView.Set then
-		// applies the whole view.
-		GameObject go = PoolManager.CreateCarUI(mCar.mOrder.mCarView[0] + 1, mCarLocator);
+		// The pooled prefab is chosen by the car type plus one. CarView.Set then applies the whole
+		// view.
+		GameObject go = PoolManager.CreateCarUI(mCar.mOrder.mCarView[(int)CarElements.CarType] + 1, mCarLocator);
 		
 		mCarView = go.GetComponent<CarView>();
 		mCarView.transform.localScale = Vector3.one;
@@ -64,7 +64,7 @@ public class PanelSaleFinished : Panel {
 
 		// A full match pays the order cash a second time; otherwise the bonus is percent/200 of
 		// the cash, truncated. Example: cash 1000 at 60% gives 300, and at 100% gives 1000.
-		mTrendCashValue = (int)(mCar.mOrder.mCash * (mTrendPercentValue == 100 ? 1.0f : (float)mTrendPercentValue / 200.0f));
+		mTrendCashValue = (int)(mCar.mOrder.mCash * (mTrendPercentValue == 100 ? 1.0f : mTrendPercentValue / 200.0f));
 		mTrendPercent.text = "+$" + Helper.ToCash(mTrendCashValue) + " (" + mTrendPercentValue + "%)";
 
 		mPoints.text = mCar.mOrder.mPoints.ToString();

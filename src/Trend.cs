@@ -106,7 +106,7 @@ public class Trend
 
         foreach (Trend trend in mList)
         {
-            Data.AddData("Trend", trend.mCarView[0]);
+            Data.AddData("Trend", trend.mCarView[(int)CarElements.CarType]);
             for (int i = 1; i < trend.mCarView.Length; i++)
                 Data.AddValue(trend.mCarView[i]);
         }
@@ -135,7 +135,7 @@ public class Trend
                                 int[] view = CarView.Create();
                                 for (int i = 0; i < view.Length; i++)
                                     view[i] = item.GetInt(i);
-                                if (Get((CarState)view[0]) == null)
+                                if (Get((CarState)view[(int)CarElements.CarType]) == null)
                                     mList.Add(new Trend(view));
                                 break;
                         }
