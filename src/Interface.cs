@@ -80,7 +80,7 @@ public class Interface : MonoBehaviour
         mDiamonds = GameObject.Find("/UI/CanvasInterface/Diamonds/Count").GetComponent<Text>();
         mLevel = GameObject.Find("/UI/CanvasInterface/Level/Index").GetComponent<Text>();
         mPoints = GameObject.Find("/UI/CanvasInterface/Level/Points").GetComponent<Text>();
-        mQueue = GameObject.Find("/UI/CanvasInterface/Queue").gameObject;
+        mQueue = GameObject.Find("/UI/CanvasInterface/Queue");
         mQueueCount = GameObject.Find("/UI/CanvasInterface/Queue/Count").GetComponent<Text>();
         mAdvertising = GameObject.Find("/UI/CanvasInterface/Advertising");
 

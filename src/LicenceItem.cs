@@ -78,13 +78,13 @@ public class LicenceItem : MonoBehaviour {
         {
             mTopWindow.sprite = Content.GetItem("Window_BarDisabled");
             mCar.sprite = Content.GetIcon("Licence" + mLicence.mData.mType.ToString().Replace("Car", string.Empty)+"Disabled");
-            mDetails.gameObject.SetActive(false);
+            mDetails.SetActive(false);
             mButton.interactable = false;
         }
         else if (!mLicence.mBought)
         {
             mTopWindow.sprite = Content.GetItem("Window_BarActive");
-            mDetails.gameObject.SetActive(true);
+            mDetails.SetActive(true);
             mLevelNeed.SetActive(false);
             // While the tutorial runs, the tutorial decides which buttons are clickable, so the
             // button is left as it is.
@@ -104,7 +104,7 @@ public class LicenceItem : MonoBehaviour {
     void SetBought()
     {
         mTopWindow.sprite = Content.GetItem("Window_Bar");
-        mDetails.gameObject.SetActive(false);
+        mDetails.SetActive(false);
         mLevelNeed.SetActive(false);
         mButton.interactable = false;
     }

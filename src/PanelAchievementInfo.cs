@@ -37,7 +37,6 @@ public class PanelAchievementInfo : Panel {
 
         // On desktop the reward icon is swapped for the cash icon.
         if (Helper.IsDesktop()) {
-            Image mDiamondsIcon = transform.Find("DiamondsIcon").GetComponent<Image>();
             mDiamondsIcon.sprite = Content.GetIcon("Icon_Cash");
             mDiamondsIcon.SetNativeSize();
         }

@@ -52,7 +52,7 @@ public class PanelOfficeBuy : Panel
     {
         foreach (BuyItem item in mItems)
         {
-            item.GetComponent<BuyItem>().SetBuyInfo();
+            item.SetBuyInfo();
         }
     }
 
@@ -79,7 +79,7 @@ public class PanelOfficeBuy : Panel
     {
         GameObject go = Instantiate(Resources.Load("Prefabs/UI/BuyItem")) as GameObject;
         // SetParent keeps the world transform here, so the local scale is reset on the next line.
-        go.gameObject.transform.SetParent(mPanel);
+        go.transform.SetParent(mPanel);
         go.GetComponent<BuyItem>().Set(buy);
         go.transform.localScale = Vector3.one;
         mItems.Add(go.GetComponent<BuyItem>());

@@ -19,7 +19,7 @@ public class PanelQuestionMenu : Panel {
 
 		// Start replaces the question with the quit prompt. A Set made before Start loses its text
 		// but keeps its callbacks.
-		transform.Find("Question").GetComponent<Text>().text = Localization.Get (TranslateState.QuestionQuit);
+		mQuestion.text = Localization.Get (TranslateState.QuestionQuit);
 	}
 
 	/// <summary>

@@ -37,9 +37,8 @@ public class PanelTaskInfo : Panel {
 		// On desktop the reward icon shows cash instead of diamonds. The label text still comes
 		// from ToCashDiamonds.
 		if(Helper.IsDesktop()) {
-			Image diamondImage = transform.Find ("DiamondsIcon").GetComponent<Image>();
-			diamondImage.sprite = Content.GetIcon ("Icon_Cash");
-			diamondImage.SetNativeSize ();
+			mDiamondsIcon.sprite = Content.GetIcon ("Icon_Cash");
+			mDiamondsIcon.SetNativeSize ();
 		}
 	}
 
